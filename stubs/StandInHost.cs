@@ -30,12 +30,12 @@ namespace Stubs
         public Binding Binding { get; }
         public EndpointAddress Address { get; }
 
-        StandInHost(Type contract, object standIn, Binding binding, Action<ServiceHost> configure)
+        StandInHost(Type contract, object standIn, Binding binding, Action<ServiceHost> configure, Uri address = null)
         {
             this.standIn = standIn;
             operations = new[] { contract }.Concat(contract.GetInterfaces()).SelectMany(i => i.GetMethods()).ToArray();
             Binding = binding;
-            Address = new EndpointAddress(binding.Scheme + "://127.0.0.1:" + FreePort() + "/" + contract.Name);
+            Address = new EndpointAddress(address ?? new Uri(binding.Scheme + "://127.0.0.1:" + FreePort() + "/" + contract.Name));
             var service = Activator.CreateInstance(EmitService(contract, operations), this);
             Host = new ServiceHost(service, Address.Uri);
             Host.AddServiceEndpoint(contract, binding, "");
@@ -48,6 +48,10 @@ namespace Stubs
 
         public static StandInHost Start<TContract>(object standIn, Binding binding, Action<ServiceHost> configure = null) =>
             new StandInHost(typeof(TContract), standIn, binding, configure);
+
+        /// <summary>Serves <typeparamref name="TContract"/> at a given address, such as a client's configured endpoint.</summary>
+        public static StandInHost Start<TContract>(object standIn, Binding binding, Uri address) =>
+            new StandInHost(typeof(TContract), standIn, binding, null, address);
 
         public void Dispose()
         {
