@@ -4,7 +4,7 @@ namespace AuthenticationServiceUI.ServiceReference1 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IAuthenticationService")]
-    public interface IAuthenticationService {
+    public interface IAuthenticateSvc {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IAuthenticationService/Login", ReplyAction="http://tempuri.org/IAuthenticationService/LoginResponse")]
         System.IAsyncResult BeginLogin(string userName, string password, System.AsyncCallback callback, object asyncState);
