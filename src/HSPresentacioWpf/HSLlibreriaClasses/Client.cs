@@ -1,0 +1,5 @@
+namespace HSLlibreriaClasses {
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class Client {
+    }
+}
