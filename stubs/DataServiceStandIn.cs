@@ -130,6 +130,7 @@ namespace Stubs
                 lock (Sets)
                 {
                     try { Handle(context); }
+                    catch (NotFound e) { Error(context.Response, 404, e.Message); }
                     catch (Exception e) { Error(context.Response, 400, e.Message); }
                 }
             }
@@ -147,69 +148,65 @@ namespace Stubs
             if (segments.Length == 0) throw new NotFound("Resource not found for the segment ''.");
             var set = Segment(segments[0], out var key, s => Sets.TryGetValue(s, out var found) ? found : null);
             var entity = key == null ? null : set.Find(key) ?? throw new NotFound("Resource not found for the segment '" + segments[0] + "'.");
-            try
+            if (segments.Length > 2 && segments[1] == "$links")
             {
-                if (segments.Length > 2 && segments[1] == "$links")
+                var end = Navigation(set, segments[2], out var linkKey);
+                if (method == "DELETE")
+                    end.Rel.Pairs.RemoveAll(p => Same(p[end.Side], key) && (linkKey == null || Same(p[1 - end.Side], linkKey)));
+                else
                 {
-                    var end = Navigation(set, segments[2], out var linkKey);
-                    if (method == "DELETE")
-                        end.Rel.Pairs.RemoveAll(p => Same(p[end.Side], key) && (linkKey == null || Same(p[1 - end.Side], linkKey)));
-                    else
-                    {
-                        var target = Resolve(XDocument.Load(request.InputStream).Root.Value, out var targetKey);
-                        if (target != end.Target) throw new InvalidOperationException("The link does not lead to the set " + end.Target.Name + ".");
-                        AddLink(end, key, targetKey);
-                    }
-                    Send(response, 204, null);
+                    var target = Resolve(XDocument.Load(request.InputStream).Root.Value, out var targetKey);
+                    if (target != end.Target) throw new InvalidOperationException("The link does not lead to the set " + end.Target.Name + ".");
+                    AddLink(end, key, targetKey);
                 }
-                else if (method == "GET")
-                {
-                    var query = request.QueryString;
-                    var expand = (query["$expand"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(e => e.Trim()).ToList();
-                    if (segments.Length > 1)
-                    {
-                        var end = Navigation(set, segments[1], out var navKey);
-                        var targets = Targets(end, key).ToList();
-                        if (navKey != null || !end.Many)
-                        {
-                            var single = navKey != null ? targets.FirstOrDefault(t => Same(t[end.Target.KeyProperty], navKey)) : targets.FirstOrDefault();
-                            if (single == null && navKey != null) throw new NotFound("Resource not found for the segment '" + segments[1] + "'.");
-                            Send(response, single == null ? 204 : 200, single == null ? null : Entry(end.Target, single, expand, true));
-                        }
-                        else Send(response, 200, Feed(end.Target, Query(targets, query), expand, segments[0] + "/" + segments[1]));
-                    }
-                    else if (entity != null) Send(response, 200, Entry(set, entity, expand, true));
-                    else Send(response, 200, Feed(set, Query(set.Entities, query), expand, set.Name));
-                }
-                else if (method == "POST" && entity == null)
-                {
-                    var added = new Dictionary<string, object>();
-                    var links = Read(XDocument.Load(request.InputStream).Root, set, added);
-                    var k = added.TryGetValue(set.KeyProperty, out var given) ? given : null;
-                    if (k == null || (IsNumber(k) && Convert.ToDecimal(k) == 0 && set.Entities.Count > 0))
-                        added[set.KeyProperty] = k = Convert.ChangeType(set.Entities.Select(e => Convert.ToDecimal(e[set.KeyProperty])).DefaultIfEmpty(0).Max() + 1, k?.GetType() ?? typeof(int));
-                    set.Entities.Add(added);
-                    foreach (var link in links) AddLink(link.Item1, k, link.Item2);
-                    response.AddHeader("Location", ServiceRoot + set.Name + "(" + Literal(k) + ")");
-                    Send(response, 201, Entry(set, added, new List<string>(), true));
-                }
-                else if ((method == "MERGE" || method == "PUT") && entity != null && segments.Length == 1)
-                {
-                    var changes = new Dictionary<string, object>();
-                    var links = Read(XDocument.Load(request.InputStream).Root, set, changes);
-                    foreach (var change in changes.Where(c => c.Key != set.KeyProperty)) entity[change.Key] = change.Value;
-                    foreach (var link in links) AddLink(link.Item1, key, link.Item2);
-                    Send(response, 204, null);
-                }
-                else if (method == "DELETE" && entity != null && segments.Length == 1)
-                {
-                    set.Entities.Remove(entity);
-                    foreach (var end in set.Navigations.Values) end.Rel.Pairs.RemoveAll(p => Same(p[end.Side], key));
-                    Send(response, 204, null);
-                }
-                else Error(response, 405, "Method " + method + " is not allowed on " + path + ".");
+                Send(response, 204, null);
             }
-            catch (NotFound e) { Error(response, 404, e.Message); }
+            else if (method == "GET")
+            {
+                var query = request.QueryString;
+                var expand = (query["$expand"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(e => e.Trim()).ToList();
+                if (segments.Length > 1)
+                {
+                    var end = Navigation(set, segments[1], out var navKey);
+                    var targets = Targets(end, key).ToList();
+                    if (navKey != null || !end.Many)
+                    {
+                        var single = navKey != null ? targets.FirstOrDefault(t => Same(t[end.Target.KeyProperty], navKey)) : targets.FirstOrDefault();
+                        if (single == null && navKey != null) throw new NotFound("Resource not found for the segment '" + segments[1] + "'.");
+                        Send(response, single == null ? 204 : 200, single == null ? null : Entry(end.Target, single, expand, true));
+                    }
+                    else Send(response, 200, Feed(end.Target, Query(targets, query), expand, segments[0] + "/" + segments[1]));
+                }
+                else if (entity != null) Send(response, 200, Entry(set, entity, expand, true));
+                else Send(response, 200, Feed(set, Query(set.Entities, query), expand, set.Name));
+            }
+            else if (method == "POST" && entity == null)
+            {
+                var added = new Dictionary<string, object>();
+                var links = Read(XDocument.Load(request.InputStream).Root, set, added);
+                var k = added.TryGetValue(set.KeyProperty, out var given) ? given : null;
+                if (k == null || (IsNumber(k) && Convert.ToDecimal(k) == 0))
+                    added[set.KeyProperty] = k = Convert.ChangeType(set.Entities.Select(e => Convert.ToDecimal(e[set.KeyProperty])).DefaultIfEmpty(0).Max() + 1, k?.GetType() ?? typeof(int));
+                set.Entities.Add(added);
+                foreach (var link in links) AddLink(link.Item1, k, link.Item2);
+                response.AddHeader("Location", ServiceRoot + set.Name + "(" + Literal(k) + ")");
+                Send(response, 201, Entry(set, added, new List<string>(), true));
+            }
+            else if ((method == "MERGE" || method == "PUT") && entity != null && segments.Length == 1)
+            {
+                var changes = new Dictionary<string, object>();
+                var links = Read(XDocument.Load(request.InputStream).Root, set, changes);
+                foreach (var change in changes.Where(c => c.Key != set.KeyProperty)) entity[change.Key] = change.Value;
+                foreach (var link in links) AddLink(link.Item1, key, link.Item2);
+                Send(response, 204, null);
+            }
+            else if (method == "DELETE" && entity != null && segments.Length == 1)
+            {
+                set.Entities.Remove(entity);
+                foreach (var end in set.Navigations.Values) end.Rel.Pairs.RemoveAll(p => Same(p[end.Side], key));
+                Send(response, 204, null);
+            }
+            else Error(response, 405, "Method " + method + " is not allowed on " + path + ".");
         }
 
         static T Segment<T>(string segment, out object key, Func<string, T> find) where T : class
@@ -428,6 +425,7 @@ namespace Stubs
 
         static bool IsPrimitive(Type type) => EdmTypes.ContainsKey(Nullable.GetUnderlyingType(type) ?? type);
 
+        void Error(HttpListenerResponse response, int status, string message)
         void Error(HttpListenerResponse response, int status, string message)
         {
             try
