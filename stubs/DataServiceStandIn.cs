@@ -426,7 +426,6 @@ namespace Stubs
         static bool IsPrimitive(Type type) => EdmTypes.ContainsKey(Nullable.GetUnderlyingType(type) ?? type);
 
         void Error(HttpListenerResponse response, int status, string message)
-        void Error(HttpListenerResponse response, int status, string message)
         {
             try
             {
