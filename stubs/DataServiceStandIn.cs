@@ -15,10 +15,8 @@
 // literals), $orderby, $skip, $top and $expand; POST Set (201 + Location, links in the entry bound),
 // MERGE/PUT Set(key) (204), DELETE Set(key) (204), PUT/POST/DELETE Set(key)/$links/Nav; an unknown key gives 404.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;

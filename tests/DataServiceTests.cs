@@ -75,7 +75,7 @@ namespace Tests
                 Assert.Equal(19m, service["Products"].Find(1)["UnitPrice"]);
 
                 var missing = new OADataContext(service.ServiceRoot).Products.Where(p => p.ProductID == 99);
-                Assert.Throws<DataServiceQueryException>(() => missing.ToList());
+                Assert.Equal(404, Assert.Throws<DataServiceQueryException>(() => missing.ToList()).Response.StatusCode);
             }
         }
     }
