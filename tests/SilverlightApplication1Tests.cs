@@ -30,5 +30,20 @@ namespace Tests
                 client.Close();
             }
         }
+
+        [Fact]
+        public void MyTableRowsAreQueriedAndAdded()
+        {
+            using (var service = new DataServiceStandIn())
+            {
+                service.AddSet("MyTable", "ID", "MyDatabaseModel.MyTable").Add(new { ID = 1 }).Add(new { ID = 2 });
+                var context = new MyDatabaseEntities(service.ServiceRoot);
+                Assert.Equal(new[] { 1, 2 }, context.MyTable.ToList().Select(r => r.ID));
+
+                context.AddToMyTable(new MyTable { ID = 3 });
+                context.SaveChanges();
+                Assert.Equal(new[] { 1, 2, 3 }, new MyDatabaseEntities(service.ServiceRoot).MyTable.ToList().Select(r => r.ID));
+            }
+        }
     }
 }
