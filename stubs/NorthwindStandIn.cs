@@ -29,7 +29,7 @@ namespace Stubs
                     : rows.OrderBy(c => Field(c, parts[0]));
             }
             var page = new ObservableCollection<Customer>(rows.Skip(query.startRowIndex).Take(query.maximumRows));
-            return new GetCustomersResponse(new GetCustomersResponseBody(new ResultDataOfCustomer { Data = page, Count = Customers.Count }));
+            return new GetCustomersResponse(new GetCustomersResponseBody(new ResultDataOfCustomer { Data = page }));
         }
 
         public GetDistinctValuesResponse GetDistinctValues(GetDistinctValuesRequest request)

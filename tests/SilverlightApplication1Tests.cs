@@ -22,7 +22,6 @@ namespace Tests
                 var page = CompletedEvent.Wait<GetCustomersCompletedEventArgs>(h => client.GetCustomersCompleted += h,
                     () => client.GetCustomersAsync(1, 2, "CompanyName DESC", null, null)).Result;
                 Assert.Equal(new[] { "CHOPS", "BONAP" }, page.Data.Select(c => c.CustomerID));
-                Assert.Equal(4, page.Count);
 
                 var countries = CompletedEvent.Wait<GetDistinctValuesCompletedEventArgs>(h => client.GetDistinctValuesCompleted += h,
                     () => client.GetDistinctValuesAsync("Country")).Result;

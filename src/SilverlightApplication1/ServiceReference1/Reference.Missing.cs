@@ -8,8 +8,6 @@ namespace SilverlightApplication1.ServiceReference1 {
         
         private System.Collections.ObjectModel.ObservableCollection<SilverlightApplication1.ServiceReference1.Customer> DataField;
         
-        private int CountField;
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public System.Collections.ObjectModel.ObservableCollection<SilverlightApplication1.ServiceReference1.Customer> Data {
             get {
@@ -19,19 +17,6 @@ namespace SilverlightApplication1.ServiceReference1 {
                 if ((object.ReferenceEquals(this.DataField, value) != true)) {
                     this.DataField = value;
                     this.RaisePropertyChanged("Data");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
-        public int Count {
-            get {
-                return this.CountField;
-            }
-            set {
-                if ((this.CountField.Equals(value) != true)) {
-                    this.CountField = value;
-                    this.RaisePropertyChanged("Count");
                 }
             }
         }
