@@ -1,8 +1,6 @@
 namespace TOEFL_IBT.ServiceReference1 {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceTOEF_IBTClient : System.ServiceModel.ClientBase<ServiceTOEF_IBT>, ServiceTOEF_IBT {
         private partial class ServiceTOEF_IBTClientChannel : System.ServiceModel.ClientBase<ServiceTOEF_IBT>.ChannelBase<ServiceTOEF_IBT>, ServiceTOEF_IBT {
             public System.Collections.ObjectModel.ObservableCollection<LOAIPHANTHI> EndSelectLoaiPhanThiByID(System.IAsyncResult result) {

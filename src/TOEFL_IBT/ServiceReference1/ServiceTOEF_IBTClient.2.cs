@@ -1,6 +1,4 @@
 namespace TOEFL_IBT.ServiceReference1 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceTOEF_IBTClient : System.ServiceModel.ClientBase<ServiceTOEF_IBT>, ServiceTOEF_IBT {
         
         public event System.EventHandler<SelectLoaiPhanThiByIDCompletedEventArgs> SelectLoaiPhanThiByIDCompleted;

@@ -1,6 +1,4 @@
 namespace TOEFL_IBT.ServiceReference1 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceTOEF_IBTClient : System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReference1.ServiceTOEF_IBT>, TOEFL_IBT.ServiceReference1.ServiceTOEF_IBT {
         public void SelectLoaiCauHoiReadingByIDAsync(int MaLoaiCauHoiReading, object userState) {
             if ((this.onBeginSelectLoaiCauHoiReadingByIDDelegate == null)) {

@@ -1,6 +1,4 @@
 namespace TOEFL_IBT.ServiceReference1 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceTOEF_IBTClient : System.ServiceModel.ClientBase<TOEFL_IBT.ServiceReference1.ServiceTOEF_IBT>, TOEFL_IBT.ServiceReference1.ServiceTOEF_IBT {
         /// <summary>
         /// Starts the level lookup for one passage and returns at once. The outcome arrives only
