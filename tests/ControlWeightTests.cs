@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.ServiceModel.Description;
+using Stubs;
+using Xunit;
+using BL = ControlWeight.BL.ServiceReference1;
+using WPF = ControlWeight.WPF.ServiceReference1;
+
+namespace Tests
+{
+    public class ControlWeightTests
+    {
+        // Mono's client drops a sync operation's known types when it reads the reply: this hands them to the serializer.
+        class KnownTypesBehavior : DataContractSerializerOperationBehavior
+        {
+            readonly OperationDescription operation;
+            public KnownTypesBehavior(OperationDescription operation) : base(operation) { this.operation = operation; }
+            public override XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> knownTypes) =>
+                new DataContractSerializer(type, name, ns, knownTypes.Concat(operation.KnownTypes));
+        }
+
+        [Fact]
+        public void BLClientSetsProfilesAndReadsMenusAndEntries()
+        {
+            var admin = Guid.NewGuid();
+            var standIn = new ControlWeightBLStandIn();
+            standIn.MenusOfProfile[admin] = new[] { "Pesades", "Usuaris", "Informes" }.ToList();
+            using (var host = StandInHost.Start<BL.IServicioControlWeight>(standIn))
+            {
+                var client = new BL.ServicioControlWeightClient(host.Binding, host.Address);
+                var menus = client.Endpoint.Contract.Operations.Find("ConsultarMenusSegonsPerfil");
+                menus.Behaviors.Remove<DataContractSerializerOperationBehavior>();
+                menus.Behaviors.Add(new KnownTypesBehavior(menus));
+
+                Assert.True(client.ActualitzarUsuari("anna", "anna@example.org", "Anna", true, admin, "secret"));
+                Assert.True(client.ActualitzarUsuari("joan", "joan@example.org", "Joan", true, Guid.NewGuid(), "secret"));
+                var profile = client.ConsultarPerfilUsuari("anna");
+                Assert.Equal(admin.ToString(), profile);
+
+                var entries = client.ConsultarMenusSegonsPerfil(profile);
+                Assert.Equal(3, entries.Length);
+                Assert.All(entries, e => Assert.IsType<ControlWeight.WCF.RelPerfilsMenus>(e));
+                Assert.Empty(client.ConsultarMenusSegonsPerfil(client.ConsultarPerfilUsuari("joan")));
+
+                client.AfegirMoviment(new ControlWeight.WCF.Movimiento());
+                client.AfegirMoviment(new ControlWeight.WCF.Movimiento());
+                Assert.Equal(2, client.NombreEntradaDia(DateTime.Today));
+                Assert.Equal(0, client.NombreEntradaDia(DateTime.Today.AddDays(-1)));
+                client.Close();
+            }
+        }
+
+        [Fact]
+        public void WPFClientKeepsWeighingMovements()
+        {
+            var day = new DateTime(2026, 5, 12);
+            using (var host = StandInHost.Start<WPF.IServicioControlWeight>(new ControlWeightWPFStandIn()))
+            {
+                var client = new WPF.ServicioControlWeightClient(host.Binding, host.Address);
+                Assert.True(client.AfegirMoviment(new WPF.Movimiento { NumeroDoble = 41, Fecha = day, Matricula = "1234-BCD", Transportista = "T07", PesoEntrada = 38200, Tara = 14100 }));
+                Assert.True(client.AfegirMoviment(new WPF.Movimiento { NumeroDoble = 42, Fecha = day, Matricula = "5678-FGH", Transportista = "T09", PesoEntrada = 30000 }));
+
+                var found = client.ConsultarMoviment(41, day).Single();
+                Assert.Equal("1234-BCD", found.Matricula);
+                Assert.Equal("T07", found.Transportista);
+                Assert.Equal(38200, found.PesoEntrada);
+                Assert.Equal(14100, found.Tara);
+                Assert.Empty(client.ConsultarMoviment(41, day.AddDays(1)));
+
+                found.PesoSalida = 16050;
+                found.Transportista = "T09";
+                Assert.True(client.ActualitzarMoviment(found));
+                var updated = client.ConsultarMoviment(41, day).Single();
+                Assert.Equal(16050, updated.PesoSalida);
+                Assert.Equal("T09", updated.Transportista);
+                Assert.Equal(38200, updated.PesoEntrada);
+
+                client.AfegirTransportista(new WPF.Transportista { Codigo = "T07", Descripcion = "Transports Puig" });
+                client.AfegirTransportista(new WPF.Transportista { Codigo = "T09", Descripcion = "Trans Ebre" });
+                Assert.Equal(new[] { "T07", "T09" }, client.LlistaTransportistes());
+                client.Close();
+            }
+        }
+    }
+}
