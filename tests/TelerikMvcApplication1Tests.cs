@@ -15,7 +15,7 @@ namespace Tests
             using (var host = StandInHost.Start<MovementsService>(standIn))
             {
                 var client = new MovementsServiceClient(host.Binding, host.Address);
-                KnownTypes.AddTo(client.Endpoint, typeof(Movements), typeof(object[]));
+                KnownTypes.AddTo(client.Endpoint);
                 var firstPage = new GridState { Page = 1, Size = 2 };
                 foreach (var reference in new[] { "M1", "M2", "M3" })
                     client.Insert(firstPage, new Movements { REFERENCE = reference, TITLE = "Move " + reference });
