@@ -1,4 +1,5 @@
 namespace Common.ServiceReference1 {
+    using MDSManager.ServiceReference1;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", ConfigurationName="ServiceReference1.IService")]
     public interface IService {

@@ -1,4 +1,5 @@
 namespace Common.ServiceReference1 {
+    using MDSManager.ServiceReference1;
     
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="EntityStagingLoadResponse", WrapperNamespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", IsWrapped=true)]

@@ -338,13 +338,13 @@ namespace Common.ServiceReference1 {
         public Common.ServiceReference1.Identifier EntityId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public Common.ServiceReference1.MemberKeyLookupType LookupType;
+        public MDSManager.ServiceReference1.MemberKeyLookupType LookupType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=2)]
         public System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=3)]
-        public Common.ServiceReference1.MemberType MemberType;
+        public MDSManager.ServiceReference1.MemberType MemberType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=4)]
         public Common.ServiceReference1.Identifier ModelId;
@@ -355,7 +355,7 @@ namespace Common.ServiceReference1 {
         public EntityMemberKeyGetRequest() {
         }
         
-        public EntityMemberKeyGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, Common.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, Common.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId) {
+        public EntityMemberKeyGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, MDSManager.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, MDSManager.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId) {
             this.International = International;
             this.EntityId = EntityId;
             this.LookupType = LookupType;

@@ -1,4 +1,5 @@
 namespace Common.ServiceReference1 {
+    using MDSManager.ServiceReference1;
     
     
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
@@ -16,9 +17,9 @@ namespace Common.ServiceReference1 {
         }
 
         private void OnSecurityPrivilegesUpdateCompleted(object state) {
-            if ((this.ci != null)) {
+            if ((this.SecurityPrivilegesUpdateCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ci(this, new SecurityPrivilegesUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SecurityPrivilegesUpdateCompleted(this, new SecurityPrivilegesUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -100,9 +101,9 @@ namespace Common.ServiceReference1 {
         }
 
         private void OnSecurityPrivilegesGetCompleted(object state) {
-            if ((this.cj != null)) {
+            if ((this.SecurityPrivilegesGetCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cj(this, new SecurityPrivilegesGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SecurityPrivilegesGetCompleted(this, new SecurityPrivilegesGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -180,9 +181,9 @@ namespace Common.ServiceReference1 {
         }
 
         private void OnSecurityPrivilegesDeleteCompleted(object state) {
-            if ((this.ck != null)) {
+            if ((this.SecurityPrivilegesDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ck(this, new SecurityPrivilegesDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SecurityPrivilegesDeleteCompleted(this, new SecurityPrivilegesDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -1,4 +1,5 @@
 namespace Common.ServiceReference1 {
+    using MDSManager.ServiceReference1;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,8 +1,6 @@
 namespace Common.ServiceReference1 {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         private void OnTransactionsGetCompleted(object state) {
             if ((this.TransactionsGetCompleted != null)) {

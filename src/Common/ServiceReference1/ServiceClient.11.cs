@@ -397,7 +397,7 @@ namespace Common.ServiceReference1 {
         /// the response. The caller's reference then points at the returned collection rather than
         /// a merge of the two, and it is null if the response carries none.
         /// </summary>
-        public Common.ServiceReference1.OperationResult EntityMemberKeyLookup(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, Common.ServiceReference1.MemberKeyLookupType LookupType, ref System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, Common.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId) {
+        public Common.ServiceReference1.OperationResult EntityMemberKeyLookup(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, MDSManager.ServiceReference1.MemberKeyLookupType LookupType, ref System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, MDSManager.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId) {
             Common.ServiceReference1.EntityMemberKeyGetRequest inValue = new Common.ServiceReference1.EntityMemberKeyGetRequest();
             inValue.International = International;
             inValue.EntityId = EntityId;
@@ -423,7 +423,7 @@ namespace Common.ServiceReference1 {
         /// EndEntityMemberKeyLookup.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEntityMemberKeyLookup(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, Common.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, Common.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEntityMemberKeyLookup(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, MDSManager.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, MDSManager.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId, System.AsyncCallback callback, object asyncState) {
             Common.ServiceReference1.EntityMemberKeyGetRequest inValue = new Common.ServiceReference1.EntityMemberKeyGetRequest();
             inValue.International = International;
             inValue.EntityId = EntityId;
@@ -455,9 +455,9 @@ namespace Common.ServiceReference1 {
         private System.IAsyncResult OnBeginEntityMemberKeyLookup(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Common.ServiceReference1.International International = ((Common.ServiceReference1.International)(inValues[0]));
             Common.ServiceReference1.Identifier EntityId = ((Common.ServiceReference1.Identifier)(inValues[1]));
-            Common.ServiceReference1.MemberKeyLookupType LookupType = ((Common.ServiceReference1.MemberKeyLookupType)(inValues[2]));
+            MDSManager.ServiceReference1.MemberKeyLookupType LookupType = ((MDSManager.ServiceReference1.MemberKeyLookupType)(inValues[2]));
             System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys = ((System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey>)(inValues[3]));
-            Common.ServiceReference1.MemberType MemberType = ((Common.ServiceReference1.MemberType)(inValues[4]));
+            MDSManager.ServiceReference1.MemberType MemberType = ((MDSManager.ServiceReference1.MemberType)(inValues[4]));
             Common.ServiceReference1.Identifier ModelId = ((Common.ServiceReference1.Identifier)(inValues[5]));
             Common.ServiceReference1.Identifier VersionId = ((Common.ServiceReference1.Identifier)(inValues[6]));
             return this.BeginEntityMemberKeyLookup(International, EntityId, LookupType, MemberKeys, MemberType, ModelId, VersionId, callback, asyncState);
@@ -484,11 +484,11 @@ namespace Common.ServiceReference1 {
         /// <summary>
         /// Passes a null userState.
         /// </summary>
-        public void EntityMemberKeyLookupAsync(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, Common.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, Common.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId) {
+        public void EntityMemberKeyLookupAsync(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, MDSManager.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, MDSManager.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId) {
             this.EntityMemberKeyLookupAsync(International, EntityId, LookupType, MemberKeys, MemberType, ModelId, VersionId, null);
         }
         
-        public void EntityMemberKeyLookupAsync(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, Common.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, Common.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId, object userState) {
+        public void EntityMemberKeyLookupAsync(Common.ServiceReference1.International International, Common.ServiceReference1.Identifier EntityId, MDSManager.ServiceReference1.MemberKeyLookupType LookupType, System.Collections.ObjectModel.Collection<Common.ServiceReference1.MemberKey> MemberKeys, MDSManager.ServiceReference1.MemberType MemberType, Common.ServiceReference1.Identifier ModelId, Common.ServiceReference1.Identifier VersionId, object userState) {
             // The delegates are created lazily once and reused.
             if ((this.onBeginEntityMemberKeyLookupDelegate == null)) {
                 this.onBeginEntityMemberKeyLookupDelegate = new BeginOperationDelegate(this.OnBeginEntityMemberKeyLookup);

@@ -2,8 +2,6 @@ namespace Common.ServiceReference1 {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         private void OnExportViewCreateCompleted(object state) {

@@ -480,7 +480,7 @@ namespace Common.ServiceReference1 {
         /// Forwards the wrapped update request to the channel unchanged.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Common.ServiceReference1.UserPreferencesUpdateResponse Common.ServiceReference1.IService.UserPreferencesUpdate(Common.ServiceReference1.UserPreferencesUpdateRequest request) {
+        MDSManager.ServiceReference1.UserPreferencesUpdateResponse Common.ServiceReference1.IService.UserPreferencesUpdate(MDSManager.ServiceReference1.UserPreferencesUpdateRequest request) {
             return base.Channel.UserPreferencesUpdate(request);
         }
         
@@ -489,15 +489,15 @@ namespace Common.ServiceReference1 {
         /// their handling is decided by the service.
         /// </summary>
         public Common.ServiceReference1.OperationResult UserPreferencesUpdate(Common.ServiceReference1.International International, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
-            Common.ServiceReference1.UserPreferencesUpdateRequest inValue = new Common.ServiceReference1.UserPreferencesUpdateRequest();
+            MDSManager.ServiceReference1.UserPreferencesUpdateRequest inValue = new MDSManager.ServiceReference1.UserPreferencesUpdateRequest();
             inValue.International = International;
             inValue.UserPreferences = UserPreferences;
-            Common.ServiceReference1.UserPreferencesUpdateResponse retVal = ((Common.ServiceReference1.IService)(this)).UserPreferencesUpdate(inValue);
+            MDSManager.ServiceReference1.UserPreferencesUpdateResponse retVal = ((Common.ServiceReference1.IService)(this)).UserPreferencesUpdate(inValue);
             return retVal.OperationResult;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Common.ServiceReference1.IService.BeginUserPreferencesUpdate(Common.ServiceReference1.UserPreferencesUpdateRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult Common.ServiceReference1.IService.BeginUserPreferencesUpdate(MDSManager.ServiceReference1.UserPreferencesUpdateRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUserPreferencesUpdate(request, callback, asyncState);
         }
         
@@ -507,20 +507,20 @@ namespace Common.ServiceReference1 {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginUserPreferencesUpdate(Common.ServiceReference1.International International, System.Collections.Generic.Dictionary<string, string> UserPreferences, System.AsyncCallback callback, object asyncState) {
-            Common.ServiceReference1.UserPreferencesUpdateRequest inValue = new Common.ServiceReference1.UserPreferencesUpdateRequest();
+            MDSManager.ServiceReference1.UserPreferencesUpdateRequest inValue = new MDSManager.ServiceReference1.UserPreferencesUpdateRequest();
             inValue.International = International;
             inValue.UserPreferences = UserPreferences;
             return ((Common.ServiceReference1.IService)(this)).BeginUserPreferencesUpdate(inValue, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Common.ServiceReference1.UserPreferencesUpdateResponse Common.ServiceReference1.IService.EndUserPreferencesUpdate(System.IAsyncResult result) {
+        MDSManager.ServiceReference1.UserPreferencesUpdateResponse Common.ServiceReference1.IService.EndUserPreferencesUpdate(System.IAsyncResult result) {
             return base.Channel.EndUserPreferencesUpdate(result);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public Common.ServiceReference1.OperationResult EndUserPreferencesUpdate(System.IAsyncResult result) {
-            Common.ServiceReference1.UserPreferencesUpdateResponse retVal = ((Common.ServiceReference1.IService)(this)).EndUserPreferencesUpdate(result);
+            MDSManager.ServiceReference1.UserPreferencesUpdateResponse retVal = ((Common.ServiceReference1.IService)(this)).EndUserPreferencesUpdate(result);
             return retVal.OperationResult;
         }
         
@@ -584,7 +584,7 @@ namespace Common.ServiceReference1 {
         /// Forwards the wrapped delete request to the channel unchanged.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Common.ServiceReference1.UserPreferencesDeleteResponse Common.ServiceReference1.IService.UserPreferencesDelete(Common.ServiceReference1.UserPreferencesDeleteRequest request) {
+        MDSManager.ServiceReference1.UserPreferencesDeleteResponse Common.ServiceReference1.IService.UserPreferencesDelete(MDSManager.ServiceReference1.UserPreferencesDeleteRequest request) {
             return base.Channel.UserPreferencesDelete(request);
         }
         
@@ -594,16 +594,16 @@ namespace Common.ServiceReference1 {
         /// combine is decided by the service.
         /// </summary>
         public Common.ServiceReference1.OperationResult UserPreferencesDelete(Common.ServiceReference1.International International, bool DeleteAllUserPreferences, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
-            Common.ServiceReference1.UserPreferencesDeleteRequest inValue = new Common.ServiceReference1.UserPreferencesDeleteRequest();
+            MDSManager.ServiceReference1.UserPreferencesDeleteRequest inValue = new MDSManager.ServiceReference1.UserPreferencesDeleteRequest();
             inValue.International = International;
             inValue.DeleteAllUserPreferences = DeleteAllUserPreferences;
             inValue.UserPreferences = UserPreferences;
-            Common.ServiceReference1.UserPreferencesDeleteResponse retVal = ((Common.ServiceReference1.IService)(this)).UserPreferencesDelete(inValue);
+            MDSManager.ServiceReference1.UserPreferencesDeleteResponse retVal = ((Common.ServiceReference1.IService)(this)).UserPreferencesDelete(inValue);
             return retVal.OperationResult;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Common.ServiceReference1.IService.BeginUserPreferencesDelete(Common.ServiceReference1.UserPreferencesDeleteRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult Common.ServiceReference1.IService.BeginUserPreferencesDelete(MDSManager.ServiceReference1.UserPreferencesDeleteRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUserPreferencesDelete(request, callback, asyncState);
         }
         
@@ -613,7 +613,7 @@ namespace Common.ServiceReference1 {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginUserPreferencesDelete(Common.ServiceReference1.International International, bool DeleteAllUserPreferences, System.Collections.Generic.Dictionary<string, string> UserPreferences, System.AsyncCallback callback, object asyncState) {
-            Common.ServiceReference1.UserPreferencesDeleteRequest inValue = new Common.ServiceReference1.UserPreferencesDeleteRequest();
+            MDSManager.ServiceReference1.UserPreferencesDeleteRequest inValue = new MDSManager.ServiceReference1.UserPreferencesDeleteRequest();
             inValue.International = International;
             inValue.DeleteAllUserPreferences = DeleteAllUserPreferences;
             inValue.UserPreferences = UserPreferences;
@@ -621,13 +621,13 @@ namespace Common.ServiceReference1 {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Common.ServiceReference1.UserPreferencesDeleteResponse Common.ServiceReference1.IService.EndUserPreferencesDelete(System.IAsyncResult result) {
+        MDSManager.ServiceReference1.UserPreferencesDeleteResponse Common.ServiceReference1.IService.EndUserPreferencesDelete(System.IAsyncResult result) {
             return base.Channel.EndUserPreferencesDelete(result);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public Common.ServiceReference1.OperationResult EndUserPreferencesDelete(System.IAsyncResult result) {
-            Common.ServiceReference1.UserPreferencesDeleteResponse retVal = ((Common.ServiceReference1.IService)(this)).EndUserPreferencesDelete(result);
+            MDSManager.ServiceReference1.UserPreferencesDeleteResponse retVal = ((Common.ServiceReference1.IService)(this)).EndUserPreferencesDelete(result);
             return retVal.OperationResult;
         }
         
@@ -695,7 +695,7 @@ namespace Common.ServiceReference1 {
         /// so they should be searched for under these names.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Common.ServiceReference1.SecurityCreateResponse Common.ServiceReference1.IService.SecurityPrincipalsCreate(Common.ServiceReference1.SecurityPrincipalsRequest request) {
+        MDSManager.ServiceReference1.SecurityCreateResponse Common.ServiceReference1.IService.SecurityPrincipalsCreate(MDSManager.ServiceReference1.SecurityPrincipalsRequest request) {
             return base.Channel.SecurityPrincipalsCreate(request);
         }
         
@@ -705,16 +705,16 @@ namespace Common.ServiceReference1 {
         /// problem, so it should be checked first.
         /// </summary>
         public Common.ServiceReference1.OperationResult SecurityPrincipalsCreate(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrincipals Principals, out Common.ServiceReference1.SecuritySet SecuritySet) {
-            Common.ServiceReference1.SecurityPrincipalsRequest inValue = new Common.ServiceReference1.SecurityPrincipalsRequest();
+            MDSManager.ServiceReference1.SecurityPrincipalsRequest inValue = new MDSManager.ServiceReference1.SecurityPrincipalsRequest();
             inValue.International = International;
             inValue.Principals = Principals;
-            Common.ServiceReference1.SecurityCreateResponse retVal = ((Common.ServiceReference1.IService)(this)).SecurityPrincipalsCreate(inValue);
+            MDSManager.ServiceReference1.SecurityCreateResponse retVal = ((Common.ServiceReference1.IService)(this)).SecurityPrincipalsCreate(inValue);
             SecuritySet = retVal.SecuritySet;
             return retVal.OperationResult;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Common.ServiceReference1.IService.BeginSecurityPrincipalsCreate(Common.ServiceReference1.SecurityPrincipalsRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult Common.ServiceReference1.IService.BeginSecurityPrincipalsCreate(MDSManager.ServiceReference1.SecurityPrincipalsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSecurityPrincipalsCreate(request, callback, asyncState);
         }
         
@@ -724,14 +724,14 @@ namespace Common.ServiceReference1 {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginSecurityPrincipalsCreate(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrincipals Principals, System.AsyncCallback callback, object asyncState) {
-            Common.ServiceReference1.SecurityPrincipalsRequest inValue = new Common.ServiceReference1.SecurityPrincipalsRequest();
+            MDSManager.ServiceReference1.SecurityPrincipalsRequest inValue = new MDSManager.ServiceReference1.SecurityPrincipalsRequest();
             inValue.International = International;
             inValue.Principals = Principals;
             return ((Common.ServiceReference1.IService)(this)).BeginSecurityPrincipalsCreate(inValue, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Common.ServiceReference1.SecurityCreateResponse Common.ServiceReference1.IService.EndSecurityPrincipalsCreate(System.IAsyncResult result) {
+        MDSManager.ServiceReference1.SecurityCreateResponse Common.ServiceReference1.IService.EndSecurityPrincipalsCreate(System.IAsyncResult result) {
             return base.Channel.EndSecurityPrincipalsCreate(result);
         }
         
@@ -741,7 +741,7 @@ namespace Common.ServiceReference1 {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public Common.ServiceReference1.OperationResult EndSecurityPrincipalsCreate(System.IAsyncResult result, out Common.ServiceReference1.SecuritySet SecuritySet) {
-            Common.ServiceReference1.SecurityCreateResponse retVal = ((Common.ServiceReference1.IService)(this)).EndSecurityPrincipalsCreate(result);
+            MDSManager.ServiceReference1.SecurityCreateResponse retVal = ((Common.ServiceReference1.IService)(this)).EndSecurityPrincipalsCreate(result);
             SecuritySet = retVal.SecuritySet;
             return retVal.OperationResult;
         }

@@ -1,4 +1,5 @@
 namespace Common.ServiceReference1 {
+    using MDSManager.ServiceReference1;
     
     
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {

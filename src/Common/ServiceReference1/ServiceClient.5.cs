@@ -5,32 +5,8 @@ namespace Common.ServiceReference1 {
     using System.Diagnostics;
     using System.Xml.Serialization;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
-        public event System.EventHandler<UserPreferencesDeleteCompletedEventArgs> UserPreferencesDeleteCompleted;
-        
-        public event System.EventHandler<SecurityPrincipalsCreateCompletedEventArgs> SecurityPrincipalsCreateCompleted;
-        
-        public event System.EventHandler<SecurityPrincipalsCloneCompletedEventArgs> SecurityPrincipalsCloneCompleted;
-        
-        public event System.EventHandler<SecurityPrincipalsUpdateCompletedEventArgs> SecurityPrincipalsUpdateCompleted;
-        
-        public event System.EventHandler<SecurityPrincipalsGetCompletedEventArgs> SecurityPrincipalsGetCompleted;
-        
-        public event System.EventHandler<SecurityPrincipalsDeleteCompletedEventArgs> SecurityPrincipalsDeleteCompleted;
-        
-        public event System.EventHandler<SecurityPrivilegesCreateCompletedEventArgs> SecurityPrivilegesCreateCompleted;
-        
-        public event System.EventHandler<SecurityPrivilegesCloneCompletedEventArgs> SecurityPrivilegesCloneCompleted;
-        
-        public event System.EventHandler<SecurityPrivilegesUpdateCompletedEventArgs> SecurityPrivilegesUpdateCompleted;
-        
-        public event System.EventHandler<SecurityPrivilegesGetCompletedEventArgs> SecurityPrivilegesGetCompleted;
-        
-        public event System.EventHandler<SecurityPrivilegesDeleteCompletedEventArgs> SecurityPrivilegesDeleteCompleted;
-
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BusinessRulesPaletteGetResponse Common.ServiceReference1.IService.BusinessRulesPaletteGet(BusinessRulesPaletteGetRequest request) {
             return base.Channel.BusinessRulesPaletteGet(request);

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace Common.ServiceReference1 {
+    using MDSManager.ServiceReference1;
     
     
     public partial class ServiceClient : System.ServiceModel.ClientBase<Common.ServiceReference1.IService>, Common.ServiceReference1.IService {

@@ -1,6 +1,5 @@
 namespace Common.ServiceReference1 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    using MDSManager.ServiceReference1;
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         public void EntityStagingProcessAsync(International International, string BatchTag, Identifier EntityId, MemberType MemberType, Identifier VersionId, object userState) {

@@ -1,4 +1,5 @@
 namespace MDSManager.ServiceReference1 {
+    using Common.ServiceReference1;
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ValidationProcessResponse", WrapperNamespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -6,15 +6,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrincipalsGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SecurityPrincipalsCriteria Criteria;
+        public Common.ServiceReference1.SecurityPrincipalsCriteria Criteria;
         
         public SecurityPrincipalsGetRequest() {
         }
         
-        public SecurityPrincipalsGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SecurityPrincipalsCriteria Criteria) {
+        public SecurityPrincipalsGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrincipalsCriteria Criteria) {
             this.International = International;
             this.Criteria = Criteria;
         }
@@ -27,15 +27,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrincipalsGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.SecurityPrincipals Principals;
+        public Common.ServiceReference1.SecurityPrincipals Principals;
         
         public SecurityPrincipalsGetResponse() {
         }
         
-        public SecurityPrincipalsGetResponse(MDSManager.ServiceReference1.OperationResult OperationResult, MDSManager.ServiceReference1.SecurityPrincipals Principals) {
+        public SecurityPrincipalsGetResponse(Common.ServiceReference1.OperationResult OperationResult, Common.ServiceReference1.SecurityPrincipals Principals) {
             this.OperationResult = OperationResult;
             this.Principals = Principals;
         }
@@ -48,15 +48,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrincipalsDeleteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SecurityPrincipalsDeleteCriteria Criteria;
+        public Common.ServiceReference1.SecurityPrincipalsDeleteCriteria Criteria;
         
         public SecurityPrincipalsDeleteRequest() {
         }
         
-        public SecurityPrincipalsDeleteRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SecurityPrincipalsDeleteCriteria Criteria) {
+        public SecurityPrincipalsDeleteRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrincipalsDeleteCriteria Criteria) {
             this.International = International;
             this.Criteria = Criteria;
         }
@@ -69,15 +69,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrivilegesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SecurityPrivileges Privileges;
+        public Common.ServiceReference1.SecurityPrivileges Privileges;
         
         public SecurityPrivilegesRequest() {
         }
         
-        public SecurityPrivilegesRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SecurityPrivileges Privileges) {
+        public SecurityPrivilegesRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrivileges Privileges) {
             this.International = International;
             this.Privileges = Privileges;
         }
@@ -90,15 +90,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrivilegesGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SecurityPrivilegesGetCriteria Criteria;
+        public Common.ServiceReference1.SecurityPrivilegesGetCriteria Criteria;
         
         public SecurityPrivilegesGetRequest() {
         }
         
-        public SecurityPrivilegesGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SecurityPrivilegesGetCriteria Criteria) {
+        public SecurityPrivilegesGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrivilegesGetCriteria Criteria) {
             this.International = International;
             this.Criteria = Criteria;
         }
@@ -111,15 +111,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrivilegesGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.SecurityPrivileges Privileges;
+        public Common.ServiceReference1.SecurityPrivileges Privileges;
         
         public SecurityPrivilegesGetResponse() {
         }
         
-        public SecurityPrivilegesGetResponse(MDSManager.ServiceReference1.OperationResult OperationResult, MDSManager.ServiceReference1.SecurityPrivileges Privileges) {
+        public SecurityPrivilegesGetResponse(Common.ServiceReference1.OperationResult OperationResult, Common.ServiceReference1.SecurityPrivileges Privileges) {
             this.OperationResult = OperationResult;
             this.Privileges = Privileges;
         }
@@ -132,15 +132,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrivilegesDeleteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SecurityPrivilegesDeleteCriteria Criteria;
+        public Common.ServiceReference1.SecurityPrivilegesDeleteCriteria Criteria;
         
         public SecurityPrivilegesDeleteRequest() {
         }
         
-        public SecurityPrivilegesDeleteRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SecurityPrivilegesDeleteCriteria Criteria) {
+        public SecurityPrivilegesDeleteRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrivilegesDeleteCriteria Criteria) {
             this.International = International;
             this.Criteria = Criteria;
         }
@@ -153,7 +153,7 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesPaletteGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
         public MDSManager.ServiceReference1.BREntityMemberType MemberType;
@@ -161,7 +161,7 @@ namespace MDSManager.ServiceReference1 {
         public BusinessRulesPaletteGetRequest() {
         }
         
-        public BusinessRulesPaletteGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.BREntityMemberType MemberType) {
+        public BusinessRulesPaletteGetRequest(Common.ServiceReference1.International International, MDSManager.ServiceReference1.BREntityMemberType MemberType) {
             this.International = International;
             this.MemberType = MemberType;
         }
@@ -174,15 +174,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesPaletteGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BusinessRulesPalette BusinessRulesPalette;
+        public Common.ServiceReference1.BusinessRulesPalette BusinessRulesPalette;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public BusinessRulesPaletteGetResponse() {
         }
         
-        public BusinessRulesPaletteGetResponse(MDSManager.ServiceReference1.BusinessRulesPalette BusinessRulesPalette, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public BusinessRulesPaletteGetResponse(Common.ServiceReference1.BusinessRulesPalette BusinessRulesPalette, Common.ServiceReference1.OperationResult OperationResult) {
             this.BusinessRulesPalette = BusinessRulesPalette;
             this.OperationResult = OperationResult;
         }
@@ -195,15 +195,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesCloneRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BusinessRules BusinessRuleSet;
+        public Common.ServiceReference1.BusinessRules BusinessRuleSet;
         
         public BusinessRulesCloneRequest() {
         }
         
-        public BusinessRulesCloneRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.BusinessRules BusinessRuleSet) {
+        public BusinessRulesCloneRequest(Common.ServiceReference1.International International, Common.ServiceReference1.BusinessRules BusinessRuleSet) {
             this.International = International;
             this.BusinessRuleSet = BusinessRuleSet;
         }
@@ -216,10 +216,10 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesCreateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BusinessRules BusinessRuleSet;
+        public Common.ServiceReference1.BusinessRules BusinessRuleSet;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
         public bool ReturnCreatedIdentifiers;
@@ -227,7 +227,7 @@ namespace MDSManager.ServiceReference1 {
         public BusinessRulesCreateRequest() {
         }
         
-        public BusinessRulesCreateRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.BusinessRules BusinessRuleSet, bool ReturnCreatedIdentifiers) {
+        public BusinessRulesCreateRequest(Common.ServiceReference1.International International, Common.ServiceReference1.BusinessRules BusinessRuleSet, bool ReturnCreatedIdentifiers) {
             this.International = International;
             this.BusinessRuleSet = BusinessRuleSet;
             this.ReturnCreatedIdentifiers = ReturnCreatedIdentifiers;
@@ -241,15 +241,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesCreateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BusinessRules BusinessRuleSet;
+        public Common.ServiceReference1.BusinessRules BusinessRuleSet;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public BusinessRulesCreateResponse() {
         }
         
-        public BusinessRulesCreateResponse(MDSManager.ServiceReference1.BusinessRules BusinessRuleSet, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public BusinessRulesCreateResponse(Common.ServiceReference1.BusinessRules BusinessRuleSet, Common.ServiceReference1.OperationResult OperationResult) {
             this.BusinessRuleSet = BusinessRuleSet;
             this.OperationResult = OperationResult;
         }
@@ -262,15 +262,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesDeleteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BRDeleteCriteria DeleteCriteria;
+        public Common.ServiceReference1.BRDeleteCriteria DeleteCriteria;
         
         public BusinessRulesDeleteRequest() {
         }
         
-        public BusinessRulesDeleteRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.BRDeleteCriteria DeleteCriteria) {
+        public BusinessRulesDeleteRequest(Common.ServiceReference1.International International, Common.ServiceReference1.BRDeleteCriteria DeleteCriteria) {
             this.International = International;
             this.DeleteCriteria = DeleteCriteria;
         }
@@ -283,18 +283,18 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BRGetCriteria GetCriteria;
+        public Common.ServiceReference1.BRGetCriteria GetCriteria;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.BRResultOptions ResultOptions;
+        public Common.ServiceReference1.BRResultOptions ResultOptions;
         
         public BusinessRulesGetRequest() {
         }
         
-        public BusinessRulesGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.BRGetCriteria GetCriteria, MDSManager.ServiceReference1.BRResultOptions ResultOptions) {
+        public BusinessRulesGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.BRGetCriteria GetCriteria, Common.ServiceReference1.BRResultOptions ResultOptions) {
             this.International = International;
             this.GetCriteria = GetCriteria;
             this.ResultOptions = ResultOptions;
@@ -308,15 +308,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BusinessRules BusinessRuleSet;
+        public Common.ServiceReference1.BusinessRules BusinessRuleSet;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public BusinessRulesGetResponse() {
         }
         
-        public BusinessRulesGetResponse(MDSManager.ServiceReference1.BusinessRules BusinessRuleSet, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public BusinessRulesGetResponse(Common.ServiceReference1.BusinessRules BusinessRuleSet, Common.ServiceReference1.OperationResult OperationResult) {
             this.BusinessRuleSet = BusinessRuleSet;
             this.OperationResult = OperationResult;
         }
@@ -329,15 +329,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesPublishRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BRPublishCriteria BRPublishCriteria;
+        public Common.ServiceReference1.BRPublishCriteria BRPublishCriteria;
         
         public BusinessRulesPublishRequest() {
         }
         
-        public BusinessRulesPublishRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.BRPublishCriteria BRPublishCriteria) {
+        public BusinessRulesPublishRequest(Common.ServiceReference1.International International, Common.ServiceReference1.BRPublishCriteria BRPublishCriteria) {
             this.International = International;
             this.BRPublishCriteria = BRPublishCriteria;
         }
@@ -350,15 +350,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class BusinessRulesUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.BusinessRules BusinessRuleSet;
+        public Common.ServiceReference1.BusinessRules BusinessRuleSet;
         
         public BusinessRulesUpdateRequest() {
         }
         
-        public BusinessRulesUpdateRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.BusinessRules BusinessRuleSet) {
+        public BusinessRulesUpdateRequest(Common.ServiceReference1.International International, Common.ServiceReference1.BusinessRules BusinessRuleSet) {
             this.International = International;
             this.BusinessRuleSet = BusinessRuleSet;
         }
@@ -371,15 +371,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class EntityMembersGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembersGetCriteria MembersGetCriteria;
+        public Common.ServiceReference1.EntityMembersGetCriteria MembersGetCriteria;
         
         public EntityMembersGetRequest() {
         }
         
-        public EntityMembersGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.EntityMembersGetCriteria MembersGetCriteria) {
+        public EntityMembersGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.EntityMembersGetCriteria MembersGetCriteria) {
             this.International = International;
             this.MembersGetCriteria = MembersGetCriteria;
         }
@@ -392,18 +392,18 @@ namespace MDSManager.ServiceReference1 {
     public partial class EntityMembersGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembers EntityMembers;
+        public Common.ServiceReference1.EntityMembers EntityMembers;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.EntityMembersInformation EntityMembersInformation;
+        public Common.ServiceReference1.EntityMembersInformation EntityMembersInformation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=2)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public EntityMembersGetResponse() {
         }
         
-        public EntityMembersGetResponse(MDSManager.ServiceReference1.EntityMembers EntityMembers, MDSManager.ServiceReference1.EntityMembersInformation EntityMembersInformation, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public EntityMembersGetResponse(Common.ServiceReference1.EntityMembers EntityMembers, Common.ServiceReference1.EntityMembersInformation EntityMembersInformation, Common.ServiceReference1.OperationResult OperationResult) {
             this.EntityMembers = EntityMembers;
             this.EntityMembersInformation = EntityMembersInformation;
             this.OperationResult = OperationResult;
@@ -417,15 +417,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class EntityMemberAttributesGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembers EntityMembers;
+        public Common.ServiceReference1.EntityMembers EntityMembers;
         
         public EntityMemberAttributesGetRequest() {
         }
         
-        public EntityMemberAttributesGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.EntityMembers EntityMembers) {
+        public EntityMemberAttributesGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.EntityMembers EntityMembers) {
             this.International = International;
             this.EntityMembers = EntityMembers;
         }
@@ -438,15 +438,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class EntityMemberAttributesGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembers EntityMembers;
+        public Common.ServiceReference1.EntityMembers EntityMembers;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public EntityMemberAttributesGetResponse() {
         }
         
-        public EntityMemberAttributesGetResponse(MDSManager.ServiceReference1.EntityMembers EntityMembers, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public EntityMemberAttributesGetResponse(Common.ServiceReference1.EntityMembers EntityMembers, Common.ServiceReference1.OperationResult OperationResult) {
             this.EntityMembers = EntityMembers;
             this.OperationResult = OperationResult;
         }
@@ -459,15 +459,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class HierarchyMembersGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.HierarchyMembersGetCriteria HierarchyMembersGetCriteria;
+        public Common.ServiceReference1.HierarchyMembersGetCriteria HierarchyMembersGetCriteria;
         
         public HierarchyMembersGetRequest() {
         }
         
-        public HierarchyMembersGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.HierarchyMembersGetCriteria HierarchyMembersGetCriteria) {
+        public HierarchyMembersGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.HierarchyMembersGetCriteria HierarchyMembersGetCriteria) {
             this.International = International;
             this.HierarchyMembersGetCriteria = HierarchyMembersGetCriteria;
         }
@@ -480,15 +480,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class HierarchyMembersGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.HierarchyMembers HierarchyMembers;
+        public Common.ServiceReference1.HierarchyMembers HierarchyMembers;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public HierarchyMembersGetResponse() {
         }
         
-        public HierarchyMembersGetResponse(MDSManager.ServiceReference1.HierarchyMembers HierarchyMembers, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public HierarchyMembersGetResponse(Common.ServiceReference1.HierarchyMembers HierarchyMembers, Common.ServiceReference1.OperationResult OperationResult) {
             this.HierarchyMembers = HierarchyMembers;
             this.OperationResult = OperationResult;
         }
@@ -501,18 +501,18 @@ namespace MDSManager.ServiceReference1 {
     public partial class ModelMembersGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.ModelMembersGetCriteria ModelsGetCriteria;
+        public Common.ServiceReference1.ModelMembersGetCriteria ModelsGetCriteria;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.ModelMembersResultCriteria ModelsResultCriteria;
+        public Common.ServiceReference1.ModelMembersResultCriteria ModelsResultCriteria;
         
         public ModelMembersGetRequest() {
         }
         
-        public ModelMembersGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.ModelMembersGetCriteria ModelsGetCriteria, MDSManager.ServiceReference1.ModelMembersResultCriteria ModelsResultCriteria) {
+        public ModelMembersGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.ModelMembersGetCriteria ModelsGetCriteria, Common.ServiceReference1.ModelMembersResultCriteria ModelsResultCriteria) {
             this.International = International;
             this.ModelsGetCriteria = ModelsGetCriteria;
             this.ModelsResultCriteria = ModelsResultCriteria;
@@ -526,15 +526,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class ModelMembersGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public ModelMembersGetResponse() {
         }
         
-        public ModelMembersGetResponse(System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public ModelMembersGetResponse(System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers, Common.ServiceReference1.OperationResult OperationResult) {
             this.ModelMembers = ModelMembers;
             this.OperationResult = OperationResult;
         }
@@ -547,15 +547,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class EntityMembersCreateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembers Members;
+        public Common.ServiceReference1.EntityMembers Members;
         
         public EntityMembersCreateRequest() {
         }
         
-        public EntityMembersCreateRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.EntityMembers Members) {
+        public EntityMembersCreateRequest(Common.ServiceReference1.International International, Common.ServiceReference1.EntityMembers Members) {
             this.International = International;
             this.Members = Members;
         }
@@ -568,12 +568,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class EntityMembersCreateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public EntityMembersCreateResponse() {
         }
         
-        public EntityMembersCreateResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public EntityMembersCreateResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }

@@ -6,15 +6,15 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersDeleteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembers Members;
+        public Common.ServiceReference1.EntityMembers Members;
         
         public EntityMembersDeleteRequest() {
         }
         
-        public EntityMembersDeleteRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.EntityMembers Members) {
+        public EntityMembersDeleteRequest(Common.ServiceReference1.International International, Common.ServiceReference1.EntityMembers Members) {
             this.International = International;
             this.Members = Members;
         }
@@ -27,12 +27,12 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersDeleteResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public EntityMembersDeleteResponse() {
         }
         
-        public EntityMembersDeleteResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public EntityMembersDeleteResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -44,15 +44,15 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembers Members;
+        public Common.ServiceReference1.EntityMembers Members;
         
         public EntityMembersUpdateRequest() {
         }
         
-        public EntityMembersUpdateRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.EntityMembers Members) {
+        public EntityMembersUpdateRequest(Common.ServiceReference1.International International, Common.ServiceReference1.EntityMembers Members) {
             this.International = International;
             this.Members = Members;
         }
@@ -65,12 +65,12 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersUpdateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public EntityMembersUpdateResponse() {
         }
         
-        public EntityMembersUpdateResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public EntityMembersUpdateResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -82,15 +82,15 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersCopyRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembersCopyCriteria EntityMembersCopyCriteria;
+        public Common.ServiceReference1.EntityMembersCopyCriteria EntityMembersCopyCriteria;
         
         public EntityMembersCopyRequest() {
         }
         
-        public EntityMembersCopyRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.EntityMembersCopyCriteria EntityMembersCopyCriteria) {
+        public EntityMembersCopyRequest(Common.ServiceReference1.International International, Common.ServiceReference1.EntityMembersCopyCriteria EntityMembersCopyCriteria) {
             this.International = International;
             this.EntityMembersCopyCriteria = EntityMembersCopyCriteria;
         }
@@ -103,12 +103,12 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersCopyResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public EntityMembersCopyResponse() {
         }
         
-        public EntityMembersCopyResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public EntityMembersCopyResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -120,15 +120,15 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersMergeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.EntityMembers Members;
+        public Common.ServiceReference1.EntityMembers Members;
         
         public EntityMembersMergeRequest() {
         }
         
-        public EntityMembersMergeRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.EntityMembers Members) {
+        public EntityMembersMergeRequest(Common.ServiceReference1.International International, Common.ServiceReference1.EntityMembers Members) {
             this.International = International;
             this.Members = Members;
         }
@@ -141,12 +141,12 @@ namespace MDSManager.ServiceReference1 {
     public class EntityMembersMergeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public EntityMembersMergeResponse() {
         }
         
-        public EntityMembersMergeResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public EntityMembersMergeResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -158,15 +158,15 @@ namespace MDSManager.ServiceReference1 {
     public class ModelMembersBulkDeleteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers;
         
         public ModelMembersBulkDeleteRequest() {
         }
         
-        public ModelMembersBulkDeleteRequest(MDSManager.ServiceReference1.International International, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers) {
+        public ModelMembersBulkDeleteRequest(Common.ServiceReference1.International International, System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers) {
             this.International = International;
             this.ModelMembers = ModelMembers;
         }
@@ -179,15 +179,15 @@ namespace MDSManager.ServiceReference1 {
     public class ModelMembersBulkDeleteResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> StagingBatches;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> StagingBatches;
         
         public ModelMembersBulkDeleteResponse() {
         }
         
-        public ModelMembersBulkDeleteResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> StagingBatches) {
+        public ModelMembersBulkDeleteResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> StagingBatches) {
             this.OperationResult = OperationResult;
             this.StagingBatches = StagingBatches;
         }
@@ -200,15 +200,15 @@ namespace MDSManager.ServiceReference1 {
     public class ModelMembersBulkUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers;
         
         public ModelMembersBulkUpdateRequest() {
         }
         
-        public ModelMembersBulkUpdateRequest(MDSManager.ServiceReference1.International International, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers) {
+        public ModelMembersBulkUpdateRequest(Common.ServiceReference1.International International, System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers) {
             this.International = International;
             this.ModelMembers = ModelMembers;
         }
@@ -221,15 +221,15 @@ namespace MDSManager.ServiceReference1 {
     public class ModelMembersBulkUpdateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> StagingBatches;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> StagingBatches;
         
         public ModelMembersBulkUpdateResponse() {
         }
         
-        public ModelMembersBulkUpdateResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> StagingBatches) {
+        public ModelMembersBulkUpdateResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> StagingBatches) {
             this.OperationResult = OperationResult;
             this.StagingBatches = StagingBatches;
         }
@@ -242,15 +242,15 @@ namespace MDSManager.ServiceReference1 {
     public class ModelMembersBulkMergeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers;
         
         public ModelMembersBulkMergeRequest() {
         }
         
-        public ModelMembersBulkMergeRequest(MDSManager.ServiceReference1.International International, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.EntityMembers> ModelMembers) {
+        public ModelMembersBulkMergeRequest(Common.ServiceReference1.International International, System.Collections.ObjectModel.Collection<Common.ServiceReference1.EntityMembers> ModelMembers) {
             this.International = International;
             this.ModelMembers = ModelMembers;
         }
@@ -263,15 +263,15 @@ namespace MDSManager.ServiceReference1 {
     public class ModelMembersBulkMergeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> StagingBatches;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> StagingBatches;
         
         public ModelMembersBulkMergeResponse() {
         }
         
-        public ModelMembersBulkMergeResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> StagingBatches) {
+        public ModelMembersBulkMergeResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> StagingBatches) {
             this.OperationResult = OperationResult;
             this.StagingBatches = StagingBatches;
         }
@@ -284,21 +284,21 @@ namespace MDSManager.ServiceReference1 {
     public class StagingGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
         public bool IncludeUnbatchedInformation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.StagingResultCriteria StagingResultCriteria;
+        public Common.ServiceReference1.StagingResultCriteria StagingResultCriteria;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=2)]
-        public MDSManager.ServiceReference1.StagingSearchCriteria StagingSearchCriteria;
+        public Common.ServiceReference1.StagingSearchCriteria StagingSearchCriteria;
         
         public StagingGetRequest() {
         }
         
-        public StagingGetRequest(MDSManager.ServiceReference1.International International, bool IncludeUnbatchedInformation, MDSManager.ServiceReference1.StagingResultCriteria StagingResultCriteria, MDSManager.ServiceReference1.StagingSearchCriteria StagingSearchCriteria) {
+        public StagingGetRequest(Common.ServiceReference1.International International, bool IncludeUnbatchedInformation, Common.ServiceReference1.StagingResultCriteria StagingResultCriteria, Common.ServiceReference1.StagingSearchCriteria StagingSearchCriteria) {
             this.International = International;
             this.IncludeUnbatchedInformation = IncludeUnbatchedInformation;
             this.StagingResultCriteria = StagingResultCriteria;
@@ -313,18 +313,18 @@ namespace MDSManager.ServiceReference1 {
     public class StagingGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.StagingBatch> Batches;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.StagingBatch> Batches;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=2)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.StagingUnbatchedInformation> UnbatchedInformation;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.StagingUnbatchedInformation> UnbatchedInformation;
         
         public StagingGetResponse() {
         }
         
-        public StagingGetResponse(System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.StagingBatch> Batches, MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.StagingUnbatchedInformation> UnbatchedInformation) {
+        public StagingGetResponse(System.Collections.ObjectModel.Collection<Common.ServiceReference1.StagingBatch> Batches, Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.StagingUnbatchedInformation> UnbatchedInformation) {
             this.Batches = Batches;
             this.OperationResult = OperationResult;
             this.UnbatchedInformation = UnbatchedInformation;
@@ -338,15 +338,15 @@ namespace MDSManager.ServiceReference1 {
     public class StagingClearRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> Batches;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> Batches;
         
         public StagingClearRequest() {
         }
         
-        public StagingClearRequest(MDSManager.ServiceReference1.International International, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Identifier> Batches) {
+        public StagingClearRequest(Common.ServiceReference1.International International, System.Collections.ObjectModel.Collection<Common.ServiceReference1.Identifier> Batches) {
             this.International = International;
             this.Batches = Batches;
         }
@@ -368,7 +368,7 @@ namespace MDSManager.ServiceReference1 {
         public int MemberRecordsClearedCount;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=3)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=4)]
         public int RelationshipRecordsClearedCount;
@@ -376,7 +376,7 @@ namespace MDSManager.ServiceReference1 {
         public StagingClearResponse() {
         }
         
-        public StagingClearResponse(int AttributesRecordsClearedCount, int BatchesQueuedToClearCount, int MemberRecordsClearedCount, MDSManager.ServiceReference1.OperationResult OperationResult, int RelationshipRecordsClearedCount) {
+        public StagingClearResponse(int AttributesRecordsClearedCount, int BatchesQueuedToClearCount, int MemberRecordsClearedCount, Common.ServiceReference1.OperationResult OperationResult, int RelationshipRecordsClearedCount) {
             this.AttributesRecordsClearedCount = AttributesRecordsClearedCount;
             this.BatchesQueuedToClearCount = BatchesQueuedToClearCount;
             this.MemberRecordsClearedCount = MemberRecordsClearedCount;
@@ -392,15 +392,15 @@ namespace MDSManager.ServiceReference1 {
     public class TransactionsGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.TransactionSearchCriteria TransactionSearchCriteria;
+        public Common.ServiceReference1.TransactionSearchCriteria TransactionSearchCriteria;
         
         public TransactionsGetRequest() {
         }
         
-        public TransactionsGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.TransactionSearchCriteria TransactionSearchCriteria) {
+        public TransactionsGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.TransactionSearchCriteria TransactionSearchCriteria) {
             this.International = International;
             this.TransactionSearchCriteria = TransactionSearchCriteria;
         }
@@ -413,18 +413,18 @@ namespace MDSManager.ServiceReference1 {
     public class TransactionsGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
         public int TotalRecordCount;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=2)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Transaction> TransactionList;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.Transaction> TransactionList;
         
         public TransactionsGetResponse() {
         }
         
-        public TransactionsGetResponse(MDSManager.ServiceReference1.OperationResult OperationResult, int TotalRecordCount, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.Transaction> TransactionList) {
+        public TransactionsGetResponse(Common.ServiceReference1.OperationResult OperationResult, int TotalRecordCount, System.Collections.ObjectModel.Collection<Common.ServiceReference1.Transaction> TransactionList) {
             this.OperationResult = OperationResult;
             this.TotalRecordCount = TotalRecordCount;
             this.TransactionList = TransactionList;
@@ -438,7 +438,7 @@ namespace MDSManager.ServiceReference1 {
     public class TransactionsReverseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
         public System.Collections.ObjectModel.Collection<int> Transactions;
@@ -446,7 +446,7 @@ namespace MDSManager.ServiceReference1 {
         public TransactionsReverseRequest() {
         }
         
-        public TransactionsReverseRequest(MDSManager.ServiceReference1.International International, System.Collections.ObjectModel.Collection<int> Transactions) {
+        public TransactionsReverseRequest(Common.ServiceReference1.International International, System.Collections.ObjectModel.Collection<int> Transactions) {
             this.International = International;
             this.Transactions = Transactions;
         }
@@ -459,15 +459,15 @@ namespace MDSManager.ServiceReference1 {
     public class TransactionsReverseResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.ReplacementId> TransactionsReversed;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.ReplacementId> TransactionsReversed;
         
         public TransactionsReverseResponse() {
         }
         
-        public TransactionsReverseResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.ReplacementId> TransactionsReversed) {
+        public TransactionsReverseResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.ReplacementId> TransactionsReversed) {
             this.OperationResult = OperationResult;
             this.TransactionsReversed = TransactionsReversed;
         }
@@ -480,15 +480,15 @@ namespace MDSManager.ServiceReference1 {
     public class ValidationGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.ValidationSearchCriteria ValidationSearchCriteria;
+        public Common.ServiceReference1.ValidationSearchCriteria ValidationSearchCriteria;
         
         public ValidationGetRequest() {
         }
         
-        public ValidationGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.ValidationSearchCriteria ValidationSearchCriteria) {
+        public ValidationGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.ValidationSearchCriteria ValidationSearchCriteria) {
             this.International = International;
             this.ValidationSearchCriteria = ValidationSearchCriteria;
         }
@@ -504,18 +504,18 @@ namespace MDSManager.ServiceReference1 {
         public bool IsRunning;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=2)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.ValidationSummaryItem> SummaryItems;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.ValidationSummaryItem> SummaryItems;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=3)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.ValidationIssue> ValidationIssueList;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.ValidationIssue> ValidationIssueList;
         
         public ValidationGetResponse() {
         }
         
-        public ValidationGetResponse(bool IsRunning, MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.ValidationSummaryItem> SummaryItems, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.ValidationIssue> ValidationIssueList) {
+        public ValidationGetResponse(bool IsRunning, Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.ValidationSummaryItem> SummaryItems, System.Collections.ObjectModel.Collection<Common.ServiceReference1.ValidationIssue> ValidationIssueList) {
             this.IsRunning = IsRunning;
             this.OperationResult = OperationResult;
             this.SummaryItems = SummaryItems;
@@ -530,18 +530,18 @@ namespace MDSManager.ServiceReference1 {
     public class ValidationProcessRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.ValidationProcessCriteria ValidationProcessCriteria;
+        public Common.ServiceReference1.ValidationProcessCriteria ValidationProcessCriteria;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.ValidationProcessOptions ValidationProcessOptions;
+        public Common.ServiceReference1.ValidationProcessOptions ValidationProcessOptions;
         
         public ValidationProcessRequest() {
         }
         
-        public ValidationProcessRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.ValidationProcessCriteria ValidationProcessCriteria, MDSManager.ServiceReference1.ValidationProcessOptions ValidationProcessOptions) {
+        public ValidationProcessRequest(Common.ServiceReference1.International International, Common.ServiceReference1.ValidationProcessCriteria ValidationProcessCriteria, Common.ServiceReference1.ValidationProcessOptions ValidationProcessOptions) {
             this.International = International;
             this.ValidationProcessCriteria = ValidationProcessCriteria;
             this.ValidationProcessOptions = ValidationProcessOptions;

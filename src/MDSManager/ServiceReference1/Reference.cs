@@ -6,12 +6,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataCloneResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public MetadataCloneResponse() {
         }
         
-        public MetadataCloneResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public MetadataCloneResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -23,10 +23,10 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataCreateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.Metadata Metadata;
+        public Common.ServiceReference1.Metadata Metadata;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
         public bool ReturnCreatedIdentifiers;
@@ -35,8 +35,8 @@ namespace MDSManager.ServiceReference1 {
         }
         
         public MetadataCreateRequest(
-                    MDSManager.ServiceReference1.International International, 
-                    MDSManager.ServiceReference1.Metadata Metadata, 
+                    Common.ServiceReference1.International International, 
+                    Common.ServiceReference1.Metadata Metadata, 
                     bool ReturnCreatedIdentifiers) {
             this.International = International;
             this.Metadata = Metadata;
@@ -51,15 +51,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataCreateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.Metadata MetadataCreated;
+        public Common.ServiceReference1.Metadata MetadataCreated;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public MetadataCreateResponse() {
         }
         
-        public MetadataCreateResponse(MDSManager.ServiceReference1.Metadata MetadataCreated, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public MetadataCreateResponse(Common.ServiceReference1.Metadata MetadataCreated, Common.ServiceReference1.OperationResult OperationResult) {
             this.MetadataCreated = MetadataCreated;
             this.OperationResult = OperationResult;
         }
@@ -72,15 +72,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataDeleteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.Metadata Metadata;
+        public Common.ServiceReference1.Metadata Metadata;
         
         public MetadataDeleteRequest() {
         }
         
-        public MetadataDeleteRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.Metadata Metadata) {
+        public MetadataDeleteRequest(Common.ServiceReference1.International International, Common.ServiceReference1.Metadata Metadata) {
             this.International = International;
             this.Metadata = Metadata;
         }
@@ -93,12 +93,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataDeleteResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public MetadataDeleteResponse() {
         }
         
-        public MetadataDeleteResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public MetadataDeleteResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -110,21 +110,21 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.MetadataResultOptions ResultOptions;
+        public Common.ServiceReference1.MetadataResultOptions ResultOptions;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.MetadataSearchCriteria SearchCriteria;
+        public Common.ServiceReference1.MetadataSearchCriteria SearchCriteria;
         
         public MetadataGetRequest() {
         }
         
         public MetadataGetRequest(
-                    MDSManager.ServiceReference1.International International, 
-                    MDSManager.ServiceReference1.MetadataResultOptions ResultOptions, 
-                    MDSManager.ServiceReference1.MetadataSearchCriteria SearchCriteria) {
+                    Common.ServiceReference1.International International, 
+                    Common.ServiceReference1.MetadataResultOptions ResultOptions, 
+                    Common.ServiceReference1.MetadataSearchCriteria SearchCriteria) {
             this.International = International;
             this.ResultOptions = ResultOptions;
             this.SearchCriteria = SearchCriteria;
@@ -138,15 +138,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.Metadata Metadata;
+        public Common.ServiceReference1.Metadata Metadata;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public MetadataGetResponse() {
         }
         
-        public MetadataGetResponse(MDSManager.ServiceReference1.Metadata Metadata, MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public MetadataGetResponse(Common.ServiceReference1.Metadata Metadata, Common.ServiceReference1.OperationResult OperationResult) {
             this.Metadata = Metadata;
             this.OperationResult = OperationResult;
         }
@@ -159,15 +159,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.Metadata Metadata;
+        public Common.ServiceReference1.Metadata Metadata;
         
         public MetadataUpdateRequest() {
         }
         
-        public MetadataUpdateRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.Metadata Metadata) {
+        public MetadataUpdateRequest(Common.ServiceReference1.International International, Common.ServiceReference1.Metadata Metadata) {
             this.International = International;
             this.Metadata = Metadata;
         }
@@ -180,12 +180,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class MetadataUpdateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public MetadataUpdateResponse() {
         }
         
-        public MetadataUpdateResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public MetadataUpdateResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -197,15 +197,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemSettingsGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SystemSettingsGetCriteria SearchCriteria;
+        public Common.ServiceReference1.SystemSettingsGetCriteria SearchCriteria;
         
         public SystemSettingsGetRequest() {
         }
         
-        public SystemSettingsGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SystemSettingsGetCriteria SearchCriteria) {
+        public SystemSettingsGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SystemSettingsGetCriteria SearchCriteria) {
             this.International = International;
             this.SearchCriteria = SearchCriteria;
         }
@@ -218,15 +218,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemSettingsGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemSettingGroup> SystemSettingsGroups;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemSettingGroup> SystemSettingsGroups;
         
         public SystemSettingsGetResponse() {
         }
         
-        public SystemSettingsGetResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemSettingGroup> SystemSettingsGroups) {
+        public SystemSettingsGetResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemSettingGroup> SystemSettingsGroups) {
             this.OperationResult = OperationResult;
             this.SystemSettingsGroups = SystemSettingsGroups;
         }
@@ -239,15 +239,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemSettingsUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemSettingGroup> SystemSettingGroups;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemSettingGroup> SystemSettingGroups;
         
         public SystemSettingsUpdateRequest() {
         }
         
-        public SystemSettingsUpdateRequest(MDSManager.ServiceReference1.International International, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemSettingGroup> SystemSettingGroups) {
+        public SystemSettingsUpdateRequest(Common.ServiceReference1.International International, System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemSettingGroup> SystemSettingGroups) {
             this.International = International;
             this.SystemSettingGroups = SystemSettingGroups;
         }
@@ -260,12 +260,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemSettingsUpdateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public SystemSettingsUpdateResponse() {
         }
         
-        public SystemSettingsUpdateResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public SystemSettingsUpdateResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -277,15 +277,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemDomainListGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SystemDomainListGetCriteria SearchCriteria;
+        public Common.ServiceReference1.SystemDomainListGetCriteria SearchCriteria;
         
         public SystemDomainListGetRequest() {
         }
         
-        public SystemDomainListGetRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SystemDomainListGetCriteria SearchCriteria) {
+        public SystemDomainListGetRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SystemDomainListGetCriteria SearchCriteria) {
             this.International = International;
             this.SearchCriteria = SearchCriteria;
         }
@@ -298,15 +298,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemDomainListGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemDomainList> SystemDomainLists;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemDomainList> SystemDomainLists;
         
         public SystemDomainListGetResponse() {
         }
         
-        public SystemDomainListGetResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemDomainList> SystemDomainLists) {
+        public SystemDomainListGetResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemDomainList> SystemDomainLists) {
             this.OperationResult = OperationResult;
             this.SystemDomainLists = SystemDomainLists;
         }
@@ -319,12 +319,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemPropertiesGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         public SystemPropertiesGetRequest() {
         }
         
-        public SystemPropertiesGetRequest(MDSManager.ServiceReference1.International International) {
+        public SystemPropertiesGetRequest(Common.ServiceReference1.International International) {
             this.International = International;
         }
     }
@@ -336,15 +336,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SystemPropertiesGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemPropertyValue> SystemProperties;
+        public System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemPropertyValue> SystemProperties;
         
         public SystemPropertiesGetResponse() {
         }
         
-        public SystemPropertiesGetResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<MDSManager.ServiceReference1.SystemPropertyValue> SystemProperties) {
+        public SystemPropertiesGetResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.ObjectModel.Collection<Common.ServiceReference1.SystemPropertyValue> SystemProperties) {
             this.OperationResult = OperationResult;
             this.SystemProperties = SystemProperties;
         }
@@ -357,12 +357,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class ServiceCheckGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         public ServiceCheckGetRequest() {
         }
         
-        public ServiceCheckGetRequest(MDSManager.ServiceReference1.International International) {
+        public ServiceCheckGetRequest(Common.ServiceReference1.International International) {
             this.International = International;
         }
     }
@@ -374,12 +374,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class MessageResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public MessageResponse() {
         }
         
-        public MessageResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public MessageResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -391,7 +391,7 @@ namespace MDSManager.ServiceReference1 {
     public partial class VersionCopyRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
         public System.Guid FromVersionId;
@@ -406,7 +406,7 @@ namespace MDSManager.ServiceReference1 {
         }
         
         public VersionCopyRequest(
-                    MDSManager.ServiceReference1.International International, 
+                    Common.ServiceReference1.International International, 
                     System.Guid FromVersionId, 
                     string ToVersionDescription, 
                     string ToVersionName) {
@@ -424,12 +424,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class VersionCopyResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public VersionCopyResponse() {
         }
         
-        public VersionCopyResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public VersionCopyResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -441,12 +441,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class UserPreferencesGetRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         public UserPreferencesGetRequest() {
         }
         
-        public UserPreferencesGetRequest(MDSManager.ServiceReference1.International International) {
+        public UserPreferencesGetRequest(Common.ServiceReference1.International International) {
             this.International = International;
         }
     }
@@ -458,7 +458,7 @@ namespace MDSManager.ServiceReference1 {
     public partial class UserPreferencesGetResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
         public System.Collections.Generic.Dictionary<string, string> UserPreferences;
@@ -466,7 +466,7 @@ namespace MDSManager.ServiceReference1 {
         public UserPreferencesGetResponse() {
         }
         
-        public UserPreferencesGetResponse(MDSManager.ServiceReference1.OperationResult OperationResult, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
+        public UserPreferencesGetResponse(Common.ServiceReference1.OperationResult OperationResult, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
             this.OperationResult = OperationResult;
             this.UserPreferences = UserPreferences;
         }
@@ -479,7 +479,7 @@ namespace MDSManager.ServiceReference1 {
     public partial class UserPreferencesUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
         public System.Collections.Generic.Dictionary<string, string> UserPreferences;
@@ -487,7 +487,7 @@ namespace MDSManager.ServiceReference1 {
         public UserPreferencesUpdateRequest() {
         }
         
-        public UserPreferencesUpdateRequest(MDSManager.ServiceReference1.International International, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
+        public UserPreferencesUpdateRequest(Common.ServiceReference1.International International, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
             this.International = International;
             this.UserPreferences = UserPreferences;
         }
@@ -500,12 +500,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class UserPreferencesUpdateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public UserPreferencesUpdateResponse() {
         }
         
-        public UserPreferencesUpdateResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public UserPreferencesUpdateResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -517,7 +517,7 @@ namespace MDSManager.ServiceReference1 {
     public partial class UserPreferencesDeleteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
         public bool DeleteAllUserPreferences;
@@ -528,7 +528,7 @@ namespace MDSManager.ServiceReference1 {
         public UserPreferencesDeleteRequest() {
         }
         
-        public UserPreferencesDeleteRequest(MDSManager.ServiceReference1.International International, bool DeleteAllUserPreferences, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
+        public UserPreferencesDeleteRequest(Common.ServiceReference1.International International, bool DeleteAllUserPreferences, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
             this.International = International;
             this.DeleteAllUserPreferences = DeleteAllUserPreferences;
             this.UserPreferences = UserPreferences;
@@ -542,12 +542,12 @@ namespace MDSManager.ServiceReference1 {
     public partial class UserPreferencesDeleteResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         public UserPreferencesDeleteResponse() {
         }
         
-        public UserPreferencesDeleteResponse(MDSManager.ServiceReference1.OperationResult OperationResult) {
+        public UserPreferencesDeleteResponse(Common.ServiceReference1.OperationResult OperationResult) {
             this.OperationResult = OperationResult;
         }
     }
@@ -559,15 +559,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityPrincipalsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.w3.org/2005/09/ws-i18n")]
-        public MDSManager.ServiceReference1.International International;
+        public Common.ServiceReference1.International International;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.SecurityPrincipals Principals;
+        public Common.ServiceReference1.SecurityPrincipals Principals;
         
         public SecurityPrincipalsRequest() {
         }
         
-        public SecurityPrincipalsRequest(MDSManager.ServiceReference1.International International, MDSManager.ServiceReference1.SecurityPrincipals Principals) {
+        public SecurityPrincipalsRequest(Common.ServiceReference1.International International, Common.ServiceReference1.SecurityPrincipals Principals) {
             this.International = International;
             this.Principals = Principals;
         }
@@ -580,15 +580,15 @@ namespace MDSManager.ServiceReference1 {
     public partial class SecurityCreateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=0)]
-        public MDSManager.ServiceReference1.OperationResult OperationResult;
+        public Common.ServiceReference1.OperationResult OperationResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09", Order=1)]
-        public MDSManager.ServiceReference1.SecuritySet SecuritySet;
+        public Common.ServiceReference1.SecuritySet SecuritySet;
         
         public SecurityCreateResponse() {
         }
         
-        public SecurityCreateResponse(MDSManager.ServiceReference1.OperationResult OperationResult, MDSManager.ServiceReference1.SecuritySet SecuritySet) {
+        public SecurityCreateResponse(Common.ServiceReference1.OperationResult OperationResult, Common.ServiceReference1.SecuritySet SecuritySet) {
             this.OperationResult = OperationResult;
             this.SecuritySet = SecuritySet;
         }

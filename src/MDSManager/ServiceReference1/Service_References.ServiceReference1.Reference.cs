@@ -5,10 +5,10 @@ namespace MDSManager.ServiceReference1 {
     public interface IService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09/IService/ExportViewListGet", ReplyAction="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09/IService/ExportViewListGetResponse")]
-        MDSManager.ServiceReference1.ExportViewListGetResponse ExportViewListGet(MDSManager.ServiceReference1.ExportViewListGetRequest request);
+        Common.ServiceReference1.ExportViewListGetResponse ExportViewListGet(Common.ServiceReference1.ExportViewListGetRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09/IService/MetadataClone", ReplyAction="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09/IService/MetadataCloneResponse")]
-        MDSManager.ServiceReference1.MetadataCloneResponse MetadataClone(MDSManager.ServiceReference1.MetadataCloneRequest request);
+        MDSManager.ServiceReference1.MetadataCloneResponse MetadataClone(Common.ServiceReference1.MetadataCloneRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09/IService/MetadataCreate", ReplyAction="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09/IService/MetadataCreateResponse")]
         MDSManager.ServiceReference1.MetadataCreateResponse MetadataCreate(MDSManager.ServiceReference1.MetadataCreateRequest request);
