@@ -36,7 +36,9 @@ namespace Stubs
             operations = new[] { contract }.Concat(contract.GetInterfaces()).SelectMany(i => i.GetMethods()).ToArray();
             Binding = binding;
             Address = new EndpointAddress(binding.Scheme + "://127.0.0.1:" + FreePort() + "/" + contract.Name);
-            var service = Activator.CreateInstance(EmitService(contract, operations), this);
+            Type serviceType;
+            lock (Module) serviceType = EmitService(contract, operations); // ModuleBuilder is not thread-safe; test classes run in parallel
+            var service = Activator.CreateInstance(serviceType, this);
             Host = new ServiceHost(service, Address.Uri);
             Host.AddServiceEndpoint(contract, binding, "");
             configure?.Invoke(Host);
