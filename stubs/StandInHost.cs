@@ -36,11 +36,14 @@ namespace Stubs
             operations = new[] { contract }.Concat(contract.GetInterfaces()).SelectMany(i => i.GetMethods()).ToArray();
             Binding = binding;
             Address = new EndpointAddress(binding.Scheme + "://127.0.0.1:" + FreePort() + "/" + contract.Name);
-            var service = Activator.CreateInstance(EmitService(contract, operations), this);
-            Host = new ServiceHost(service, Address.Uri);
-            Host.AddServiceEndpoint(contract, binding, "");
-            configure?.Invoke(Host);
-            Host.Open();
+            lock (Module) // Reflection.Emit into the one module and Mono's ServiceHost.Open are not thread-safe; tests run in parallel
+            {
+                var service = Activator.CreateInstance(EmitService(contract, operations), this);
+                Host = new ServiceHost(service, Address.Uri);
+                Host.AddServiceEndpoint(contract, binding, "");
+                configure?.Invoke(Host);
+                Host.Open();
+            }
         }
 
         /// <summary>Serves <typeparamref name="TContract"/> over BasicHttpBinding.</summary>
