@@ -19,7 +19,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -66,10 +65,7 @@ namespace Stubs
 
         public DataServiceStandIn()
         {
-            var port = new TcpListener(IPAddress.Loopback, 0);
-            port.Start();
-            ServiceRoot = new Uri("http://127.0.0.1:" + ((IPEndPoint)port.LocalEndpoint).Port + "/");
-            port.Stop();
+            ServiceRoot = new Uri("http://127.0.0.1:" + StandInHost.FreePort() + "/");
             listener.Prefixes.Add(ServiceRoot.ToString());
             listener.Start();
             thread = new Thread(Serve) { IsBackground = true };

@@ -60,7 +60,7 @@ namespace Stubs
             try { Host.Close(); } catch (Exception) { Host.Abort(); }
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.Threading;
 using Common.ServiceReference1;
 using Stubs;
 using Xunit;
@@ -25,19 +24,13 @@ namespace Tests
                 client.EndUserPreferencesGet(client.BeginUserPreferencesGet(null, null, null), out preferences);
                 Assert.Equal(new[] { "lang" }, preferences.Keys);
 
-                var done = new ManualResetEvent(false);
-                UserPreferencesGetCompletedEventArgs got = null;
-                SecurityPrivilegesGetCompletedEventArgs privileges = null;
-                client.UserPreferencesGetCompleted += (s, e) => { got = e; done.Set(); };
-                client.UserPreferencesGetAsync(null);
-                Assert.True(done.WaitOne(10000));
+                var got = CompletedEvent.Wait<UserPreferencesGetCompletedEventArgs>(h => client.UserPreferencesGetCompleted += h,
+                    () => client.UserPreferencesGetAsync(null));
                 Assert.Equal("ca", got.UserPreferences["lang"]);
                 Assert.NotNull(got.Result);
 
-                done.Reset();
-                client.SecurityPrivilegesGetCompleted += (s, e) => { privileges = e; done.Set(); };
-                client.SecurityPrivilegesGetAsync(null, null);
-                Assert.True(done.WaitOne(10000));
+                var privileges = CompletedEvent.Wait<SecurityPrivilegesGetCompletedEventArgs>(h => client.SecurityPrivilegesGetCompleted += h,
+                    () => client.SecurityPrivilegesGetAsync(null, null));
                 Assert.Null(privileges.Error);
                 Assert.NotNull(privileges.Privileges);
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Threading.Tasks;
 using Stubs;
 using TOEFL_IBT.ServiceReference1;
 using Xunit;
@@ -9,7 +8,7 @@ namespace Tests
     public class ToeflTests
     {
         [Fact]
-        public async Task ExamClientLoadsLevelsAndPassagesOfALevelAndPart()
+        public void ExamClientLoadsLevelsAndPassagesOfALevelAndPart()
         {
             var standIn = new ToeflStandIn();
             standIn.Levels.Add(1, "Beginner");
@@ -22,17 +21,13 @@ namespace Tests
             {
                 var client = new ServiceTOEF_IBTClient(host.Binding, host.Address);
                 client.Open();
-                var levels = new TaskCompletionSource<SelectCapDoAllCompletedEventArgs>();
-                var passages = new TaskCompletionSource<SelectDoanVanByCapDoLoaiPhanThiCompletedEventArgs>();
-                client.SelectCapDoAllCompleted += (s, e) => levels.TrySetResult(e);
-                client.SelectDoanVanByCapDoLoaiPhanThiCompleted += (s, e) => passages.TrySetResult(e);
-                client.SelectCapDoAllAsync();
-                client.SelectDoanVanByCapDoLoaiPhanThiAsync(2, 1);
+                var levels = CompletedEvent.Wait<SelectCapDoAllCompletedEventArgs>(h => client.SelectCapDoAllCompleted += h,
+                    () => client.SelectCapDoAllAsync());
+                var passages = CompletedEvent.Wait<SelectDoanVanByCapDoLoaiPhanThiCompletedEventArgs>(h => client.SelectDoanVanByCapDoLoaiPhanThiCompleted += h,
+                    () => client.SelectDoanVanByCapDoLoaiPhanThiAsync(2, 1));
 
-                var both = Task.WhenAll(levels.Task, passages.Task);
-                Assert.Same(both, await Task.WhenAny(both, Task.Delay(30000)));
-                Assert.Equal(new[] { "Beginner", "Advanced" }, (await levels.Task).Result.Select(l => l.TenCapDo));
-                var passage = Assert.Single((await passages.Task).Result);
+                Assert.Equal(new[] { "Beginner", "Advanced" }, levels.Result.Select(l => l.TenCapDo));
+                var passage = Assert.Single(passages.Result);
                 Assert.Equal("Genes", passage.TieuDe);
                 Assert.Equal(2, passage.CAPDO.MaCapDo);
                 Assert.Equal("Advanced", passage.CAPDO.TenCapDo);

@@ -18,11 +18,8 @@ namespace Tests
                 client.Open();
                 Assert.Equal("Took 5 ms", client.TakeAWhile(5));
 
-                var done = new ManualResetEventSlim();
-                TakeAWhileCompletedEventArgs completed = null;
-                client.TakeAWhileCompleted += (s, e) => { completed = e; done.Set(); };
-                client.TakeAWhileAsync(7, "state");
-                Assert.True(done.Wait(10000));
+                var completed = CompletedEvent.Wait<TakeAWhileCompletedEventArgs>(h => client.TakeAWhileCompleted += h,
+                    () => client.TakeAWhileAsync(7, "state"));
                 Assert.Equal("Took 7 ms", completed.Result);
                 Assert.Equal("state", completed.UserState);
 
