@@ -22,9 +22,19 @@ namespace Stubs
             return token;
         }
 
+        public string GetToken(string userName) => Tokens.Where(t => t.Value == userName).Select(t => t.Key).FirstOrDefault();
+
         public string ValidateToken(string token) => token != null && Tokens.TryGetValue(token, out var userName) ? userName : null;
 
+        public void SingOut(string userName)
+        {
+            foreach (var token in Tokens.Where(t => t.Value == userName).Select(t => t.Key).ToList()) Tokens.Remove(token);
+        }
+
         public ObservableCollection<OnlineUser> GetOnlineUsers() =>
-            new ObservableCollection<OnlineUser>(Tokens.Values.Distinct().Select(u => new OnlineUser()));
+            new ObservableCollection<OnlineUser>(Tokens.Values.Distinct().Select(u => new OnlineUser { userName = u }));
+
+        public ObservableCollection<SecurityToken> GetSecurityTokenCollection() =>
+            new ObservableCollection<SecurityToken>(Tokens.Select(t => new SecurityToken { token = t.Key, userName = t.Value }));
     }
 }

@@ -22,14 +22,14 @@ namespace Stubs
         {
             var found = Organisations.Where(o => Matches(o.GvOuId, request.gvOuId) && Matches(o.Cn, request.cn)
                 && Matches(o.Ou, request.ou) && Matches(o.Description, request.description));
-            return new findOrganizationsByResponse(Limit(found, request.limit).Select(o => new OrganisationBean()).ToArray());
+            return new findOrganizationsByResponse(Limit(found, request.limit).Select(o => new OrganisationBean { gvOuId = o.GvOuId, cn = o.Cn, ou = o.Ou, description = o.Description }).ToArray());
         }
 
         public findPersonsByDetailResponse findPersonsByDetail(findPersonsByDetailRequest request)
         {
             var found = Persons.Where(p => Matches(p.GvGid, request.gvGid) && Matches(p.Cn, request.cn) && Matches(p.Sn, request.sn)
                 && Matches(p.GivenName, request.givenName) && Matches(p.GvOu, request.gvOu));
-            return new findPersonsByDetailResponse(Limit(found, request.limit).Select(p => new PersonBean()).ToArray());
+            return new findPersonsByDetailResponse(Limit(found, request.limit).Select(p => new PersonBean { gvGid = p.GvGid, cn = p.Cn, sn = p.Sn, givenName = p.GivenName, gvOu = p.GvOu }).ToArray());
         }
 
         static bool Matches(string value, string filter) => string.IsNullOrEmpty(filter) || value == filter;

@@ -16,12 +16,19 @@ namespace Tests
                 var client = new AuthenticateSvcClient(host.Binding, host.Address);
                 client.Open();
                 string Login(string password) => CompletedEvent.Wait<LoginCompletedEventArgs>(h => client.LoginCompleted += h, () => client.LoginAsync("ana", password)).Result;
+                string ValidateToken(string t) => CompletedEvent.Wait<ValidateTokenCompletedEventArgs>(h => client.ValidateTokenCompleted += h, () => client.ValidateTokenAsync(t)).Result;
+                System.Collections.ObjectModel.ObservableCollection<OnlineUser> OnlineUsers() => CompletedEvent.Wait<GetOnlineUsersCompletedEventArgs>(h => client.GetOnlineUsersCompleted += h, () => client.GetOnlineUsersAsync()).Result;
 
                 Assert.Null(Login("wrong"));
                 var token = Login("s3cret");
                 Assert.NotNull(token);
-                Assert.Equal("ana", CompletedEvent.Wait<ValidateTokenCompletedEventArgs>(h => client.ValidateTokenCompleted += h, () => client.ValidateTokenAsync(token)).Result);
-                Assert.Single(CompletedEvent.Wait<GetOnlineUsersCompletedEventArgs>(h => client.GetOnlineUsersCompleted += h, () => client.GetOnlineUsersAsync()).Result);
+                Assert.Equal(token, CompletedEvent.Wait<GetTokenCompletedEventArgs>(h => client.GetTokenCompleted += h, () => client.GetTokenAsync("ana")).Result);
+                Assert.Equal("ana", ValidateToken(token));
+                Assert.Equal("ana", Assert.Single(OnlineUsers()).userName);
+                Assert.Equal(token, Assert.Single(CompletedEvent.Wait<GetSecurityTokenCollectionCompletedEventArgs>(h => client.GetSecurityTokenCollectionCompleted += h, () => client.GetSecurityTokenCollectionAsync()).Result).token);
+                CompletedEvent.Wait<System.ComponentModel.AsyncCompletedEventArgs>(h => client.SingOutCompleted += h, () => client.SingOutAsync("ana"));
+                Assert.Null(ValidateToken(token));
+                Assert.Empty(OnlineUsers());
                 client.Close();
             }
         }

@@ -24,10 +24,10 @@ namespace Tests
                 var bka = directory.findOrganizationsBy(new findOrganizationsByRequest(null, null, null, "BKA", null, null, null, null, 0));
                 Assert.Equal(2, bka.organisation.Length);
                 var oneBka = directory.findOrganizationsBy(new findOrganizationsByRequest(null, null, null, "BKA", null, null, null, null, 1));
-                Assert.Single(oneBka.organisation);
+                Assert.Equal("AT:B:1", Assert.Single(oneBka.organisation).gvOuId);
 
                 var maier = directory.findPersonsByDetail(new findPersonsByDetailRequest(null, null, "Maier", null, null, null, null, null, null, 0));
-                Assert.Single(maier.person);
+                Assert.Equal("p2", Assert.Single(maier.person).gvGid);
                 var nobody = directory.findPersonsByDetail(new findPersonsByDetailRequest(null, null, "Maier", "Anna", null, null, null, null, null, 0));
                 Assert.True(nobody.person == null || nobody.person.Length == 0);
                 factory.Close();
