@@ -1,5 +1,5 @@
 // Stand-in for the weighing-station service as ControlWeight BL's client sees it (ControlWeight.BL.ServiceReference1.IServicioControlWeight):
-// not the real service; users' profiles, each profile's menu entries and the days of the weighing entries received kept in memory.
+// not the real service; users' profiles, each profile's menu entries and the weighing entries received kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +10,7 @@ namespace Stubs
     {
         public Dictionary<string, Guid> ProfileOfUser { get; } = new Dictionary<string, Guid>();
         public Dictionary<Guid, List<string>> MenusOfProfile { get; } = new Dictionary<Guid, List<string>>();
-        public List<DateTime> EntryDays { get; } = new List<DateTime>();
+        public List<ControlWeight.WPF.ServiceReference1.Movimiento> Entries { get; } = new List<ControlWeight.WPF.ServiceReference1.Movimiento>();
 
         public bool ActualitzarUsuari(string codiUsuari, string sEMail, string sNom, bool bActiu, Guid sPerfil, string sPass)
         {
@@ -27,12 +27,16 @@ namespace Stubs
                 : new object[0];
 
         // A movement is entered on the day the service receives it.
-        public bool AfegirMoviment(ControlWeight.WCF.Movimiento moviment)
+        public bool AfegirMoviment(ControlWeight.WPF.ServiceReference1.Movimiento moviment)
         {
-            EntryDays.Add(DateTime.Today);
+            moviment.Fecha = DateTime.Today;
+            Entries.Add(moviment);
             return true;
         }
 
-        public int NombreEntradaDia(DateTime movimDia) => EntryDays.Count(d => d == movimDia.Date);
+        public int NombreEntradaDia(DateTime movimDia) => Entries.Count(m => m.Fecha == movimDia.Date);
+
+        public ControlWeight.WPF.ServiceReference1.Movimiento[] ConsultarMovimentsDia(DateTime sDataEnt) =>
+            Entries.Where(m => m.Fecha == sDataEnt.Date).ToArray();
     }
 }

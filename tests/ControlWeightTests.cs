@@ -30,9 +30,10 @@ namespace Tests
                 Assert.All(entries, e => Assert.IsType<ControlWeight.WCF.RelPerfilsMenus>(e));
                 Assert.Empty(client.ConsultarMenusSegonsPerfil(client.ConsultarPerfilUsuari("joan")));
 
-                client.AfegirMoviment(new ControlWeight.WCF.Movimiento());
-                client.AfegirMoviment(new ControlWeight.WCF.Movimiento());
+                client.AfegirMoviment(new WPF.Movimiento { Matricula = "1234-BCD" });
+                client.AfegirMoviment(new WPF.Movimiento { Matricula = "5678-FGH" });
                 Assert.Equal(2, client.NombreEntradaDia(DateTime.Today));
+                Assert.Equal(new[] { "1234-BCD", "5678-FGH" }, client.ConsultarMovimentsDia(DateTime.Today).Select(m => m.Matricula));
                 Assert.Equal(0, client.NombreEntradaDia(DateTime.Today.AddDays(-1)));
                 client.Close();
             }

@@ -34,10 +34,10 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> ActualitzarArticleAsync(string codArticle, string sDescripcio, string codLlocDescarrega, string numID_TPC, string claseApartLletra);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirLlocDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirLlocDescarregaResponse")]
-        bool AfegirLlocDescarrega(ControlWeight.WCF.LugarDescarga llocDescarrega);
+        bool AfegirLlocDescarrega(ControlWeight.WPF.ServiceReference1.LugarDescarga llocDescarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirLlocDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirLlocDescarregaResponse")]
-        System.Threading.Tasks.Task<bool> AfegirLlocDescarregaAsync(ControlWeight.WCF.LugarDescarga llocDescarrega);
+        System.Threading.Tasks.Task<bool> AfegirLlocDescarregaAsync(ControlWeight.WPF.ServiceReference1.LugarDescarga llocDescarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/EliminarLlocDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/EliminarLlocDescarregaResponse")]
         bool EliminarLlocDescarrega(string codiDescarrega);
@@ -46,16 +46,16 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> EliminarLlocDescarregaAsync(string codiDescarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaLlocsDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaLlocsDescarregaResponse")]
-        ControlWeight.WCF.LugarDescarga[] LlistaLlocsDescarrega();
+        ControlWeight.WPF.ServiceReference1.LugarDescarga[] LlistaLlocsDescarrega();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaLlocsDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaLlocsDescarregaResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.LugarDescarga[]> LlistaLlocsDescarregaAsync();
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.LugarDescarga[]> LlistaLlocsDescarregaAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarLlocDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarLlocDescarregaResponse")]
-        ControlWeight.WCF.LugarDescarga[] ConsultarLlocDescarrega(string codiDescarrega);
+        ControlWeight.WPF.ServiceReference1.LugarDescarga[] ConsultarLlocDescarrega(string codiDescarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarLlocDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarLlocDescarregaResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.LugarDescarga[]> ConsultarLlocDescarregaAsync(string codiDescarrega);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.LugarDescarga[]> ConsultarLlocDescarregaAsync(string codiDescarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarLlocDescarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarLlocDescarregaResponse")]
         bool ActualitzarLlocDescarrega(string codiDescarrega, string sDescripcio);
@@ -64,10 +64,10 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> ActualitzarLlocDescarregaAsync(string codiDescarrega, string sDescripcio);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirMatricula", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirMatriculaResponse")]
-        bool AfegirMatricula(ControlWeight.WCF.Matricula matricula);
+        bool AfegirMatricula(ControlWeight.WPF.ServiceReference1.Matricula matricula);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirMatricula", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirMatriculaResponse")]
-        System.Threading.Tasks.Task<bool> AfegirMatriculaAsync(ControlWeight.WCF.Matricula matricula);
+        System.Threading.Tasks.Task<bool> AfegirMatriculaAsync(ControlWeight.WPF.ServiceReference1.Matricula matricula);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/EliminarMatricula", ReplyAction="http://tempuri.org/IServicioControlWeight/EliminarMatriculaResponse")]
         bool EliminarMatricula(string matricula);
@@ -88,16 +88,16 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<string[]> ConsultarMatriculaAsync(string matricula);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarMatricula", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarMatriculaResponse")]
-        bool ActualitzarMatricula(ControlWeight.WCF.Matricula matricula);
+        bool ActualitzarMatricula(ControlWeight.WPF.ServiceReference1.Matricula matricula);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarMatricula", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarMatriculaResponse")]
-        System.Threading.Tasks.Task<bool> ActualitzarMatriculaAsync(ControlWeight.WCF.Matricula matricula);
+        System.Threading.Tasks.Task<bool> ActualitzarMatriculaAsync(ControlWeight.WPF.ServiceReference1.Matricula matricula);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirProveidor", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirProveidorResponse")]
-        bool AfegirProveidor(ControlWeight.WCF.Proveedor proveidor);
+        bool AfegirProveidor(ControlWeight.WPF.ServiceReference1.Proveedor proveidor);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirProveidor", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirProveidorResponse")]
-        System.Threading.Tasks.Task<bool> AfegirProveidorAsync(ControlWeight.WCF.Proveedor proveidor);
+        System.Threading.Tasks.Task<bool> AfegirProveidorAsync(ControlWeight.WPF.ServiceReference1.Proveedor proveidor);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/EliminarProveidor", ReplyAction="http://tempuri.org/IServicioControlWeight/EliminarProveidorResponse")]
         bool EliminarProveidor(string codiProveidor);
@@ -106,16 +106,16 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> EliminarProveidorAsync(string codiProveidor);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaProveidors", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaProveidorsResponse")]
-        ControlWeight.WCF.Proveedor[] LlistaProveidors(string ordre);
+        ControlWeight.WPF.ServiceReference1.Proveedor[] LlistaProveidors(string ordre);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaProveidors", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaProveidorsResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Proveedor[]> LlistaProveidorsAsync(string ordre);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Proveedor[]> LlistaProveidorsAsync(string ordre);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarProveidor", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarProveidorResponse")]
-        ControlWeight.WCF.Proveedor[] ConsultarProveidor(string codiProveidor);
+        ControlWeight.WPF.ServiceReference1.Proveedor[] ConsultarProveidor(string codiProveidor);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarProveidor", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarProveidorResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Proveedor[]> ConsultarProveidorAsync(string codiProveidor);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Proveedor[]> ConsultarProveidorAsync(string codiProveidor);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarProveidor", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarProveidorResponse")]
         bool ActualitzarProveidor(string codiProveidor, string sDescripcio);
@@ -124,10 +124,10 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> ActualitzarProveidorAsync(string codiProveidor, string sDescripcio);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirTransportista", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirTransportistaResponse")]
-        bool AfegirTransportista(ControlWeight.WCF.Transportista transportista);
+        bool AfegirTransportista(ControlWeight.WPF.ServiceReference1.Transportista transportista);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirTransportista", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirTransportistaResponse")]
-        System.Threading.Tasks.Task<bool> AfegirTransportistaAsync(ControlWeight.WCF.Transportista transportista);
+        System.Threading.Tasks.Task<bool> AfegirTransportistaAsync(ControlWeight.WPF.ServiceReference1.Transportista transportista);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/EliminarTransportista", ReplyAction="http://tempuri.org/IServicioControlWeight/EliminarTransportistaResponse")]
         bool EliminarTransportista(string codTransportista);
@@ -136,16 +136,16 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> EliminarTransportistaAsync(string codTransportista);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaTransportistes", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaTransportistesResponse")]
-        ControlWeight.WCF.Transportista[] LlistaTransportistes(string ordre);
+        ControlWeight.WPF.ServiceReference1.Transportista[] LlistaTransportistes(string ordre);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaTransportistes", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaTransportistesResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Transportista[]> LlistaTransportistesAsync(string ordre);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Transportista[]> LlistaTransportistesAsync(string ordre);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarTransportista", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarTransportistaResponse")]
-        ControlWeight.WCF.Transportista[] ConsultarTransportista(string codTransportista);
+        ControlWeight.WPF.ServiceReference1.Transportista[] ConsultarTransportista(string codTransportista);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarTransportista", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarTransportistaResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Transportista[]> ConsultarTransportistaAsync(string codTransportista);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Transportista[]> ConsultarTransportistaAsync(string codTransportista);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarTransportista", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarTransportistaResponse")]
         bool ActualitzarTransportista(string codTransportista, string sDescripcio);
@@ -184,10 +184,10 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> ActualitzarUnitatMesuraAsync(string codUnitat, string sDescripcio);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirMoviment", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirMovimentResponse")]
-        bool AfegirMoviment(ControlWeight.WCF.Movimiento moviment);
+        bool AfegirMoviment(ControlWeight.WPF.ServiceReference1.Movimiento moviment);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirMoviment", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirMovimentResponse")]
-        System.Threading.Tasks.Task<bool> AfegirMovimentAsync(ControlWeight.WCF.Movimiento moviment);
+        System.Threading.Tasks.Task<bool> AfegirMovimentAsync(ControlWeight.WPF.ServiceReference1.Movimiento moviment);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/EliminarMoviment", ReplyAction="http://tempuri.org/IServicioControlWeight/EliminarMovimentResponse")]
         bool EliminarMoviment(int numEntradaAnual);
@@ -196,28 +196,28 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> EliminarMovimentAsync(int numEntradaAnual);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMoviment", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMovimentResponse")]
-        ControlWeight.WCF.Movimiento[] ConsultarMoviment(int numEntradaAnual, System.DateTime dDataEntrada);
+        ControlWeight.WPF.ServiceReference1.Movimiento[] ConsultarMoviment(int numEntradaAnual, System.DateTime dDataEntrada);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMoviment", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMovimentResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Movimiento[]> ConsultarMovimentAsync(int numEntradaAnual, System.DateTime dDataEntrada);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Movimiento[]> ConsultarMovimentAsync(int numEntradaAnual, System.DateTime dDataEntrada);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDia", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDiaResponse")]
-        ControlWeight.WCF.Movimiento[] ConsultarMovimentsDia(System.DateTime sDataEnt);
+        ControlWeight.WPF.ServiceReference1.Movimiento[] ConsultarMovimentsDia(System.DateTime sDataEnt);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDia", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDiaResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Movimiento[]> ConsultarMovimentsDiaAsync(System.DateTime sDataEnt);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Movimiento[]> ConsultarMovimentsDiaAsync(System.DateTime sDataEnt);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDensimetre", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDensimetreResponse")]
-        ControlWeight.WCF.Movimiento[] ConsultarMovimentsDensimetre(System.DateTime sDataEnt);
+        ControlWeight.WPF.ServiceReference1.Movimiento[] ConsultarMovimentsDensimetre(System.DateTime sDataEnt);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDensimetre", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMovimentsDensimetreResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Movimiento[]> ConsultarMovimentsDensimetreAsync(System.DateTime sDataEnt);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Movimiento[]> ConsultarMovimentsDensimetreAsync(System.DateTime sDataEnt);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarMoviment", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarMovimentResponse")]
-        bool ActualitzarMoviment(int numEntradaAnual, ControlWeight.WCF.Movimiento moviment);
+        bool ActualitzarMoviment(int numEntradaAnual, ControlWeight.WPF.ServiceReference1.Movimiento moviment);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarMoviment", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarMovimentResponse")]
-        System.Threading.Tasks.Task<bool> ActualitzarMovimentAsync(int numEntradaAnual, ControlWeight.WCF.Movimiento moviment);
+        System.Threading.Tasks.Task<bool> ActualitzarMovimentAsync(int numEntradaAnual, ControlWeight.WPF.ServiceReference1.Movimiento moviment);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/NombreEntradaDia", ReplyAction="http://tempuri.org/IServicioControlWeight/NombreEntradaDiaResponse")]
         int NombreEntradaDia(System.DateTime movimDia);
@@ -226,10 +226,10 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<int> NombreEntradaDiaAsync(System.DateTime movimDia);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirTipusCarregaResponse")]
-        bool AfegirTipusCarrega(ControlWeight.WCF.TipoCarga tipusCarrega);
+        bool AfegirTipusCarrega(ControlWeight.WPF.ServiceReference1.TipoCarga tipusCarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirTipusCarregaResponse")]
-        System.Threading.Tasks.Task<bool> AfegirTipusCarregaAsync(ControlWeight.WCF.TipoCarga tipusCarrega);
+        System.Threading.Tasks.Task<bool> AfegirTipusCarregaAsync(ControlWeight.WPF.ServiceReference1.TipoCarga tipusCarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/EliminarTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/EliminarTipusCarregaResponse")]
         bool EliminarTipusCarrega(string codiTipus);
@@ -238,16 +238,16 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> EliminarTipusCarregaAsync(string codiTipus);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaTipusCarregaResponse")]
-        ControlWeight.WCF.TipoCarga[] LlistaTipusCarrega();
+        ControlWeight.WPF.ServiceReference1.TipoCarga[] LlistaTipusCarrega();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaTipusCarregaResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.TipoCarga[]> LlistaTipusCarregaAsync();
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.TipoCarga[]> LlistaTipusCarregaAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarTipusCarregaResponse")]
-        ControlWeight.WCF.TipoCarga[] ConsultarTipusCarrega(string tipusCarrega);
+        ControlWeight.WPF.ServiceReference1.TipoCarga[] ConsultarTipusCarrega(string tipusCarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarTipusCarregaResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.TipoCarga[]> ConsultarTipusCarregaAsync(string tipusCarrega);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.TipoCarga[]> ConsultarTipusCarregaAsync(string tipusCarrega);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ActualitzarTipusCarrega", ReplyAction="http://tempuri.org/IServicioControlWeight/ActualitzarTipusCarregaResponse")]
         bool ActualitzarTipusCarrega(string codiTipusCarrega, string sDescripcio);
@@ -256,10 +256,10 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> ActualitzarTipusCarregaAsync(string codiTipusCarrega, string sDescripcio);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirComanda", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirComandaResponse")]
-        bool AfegirComanda(ControlWeight.WCF.Pedido comanda);
+        bool AfegirComanda(ControlWeight.WPF.ServiceReference1.Pedido comanda);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirComanda", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirComandaResponse")]
-        System.Threading.Tasks.Task<bool> AfegirComandaAsync(ControlWeight.WCF.Pedido comanda);
+        System.Threading.Tasks.Task<bool> AfegirComandaAsync(ControlWeight.WPF.ServiceReference1.Pedido comanda);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/EliminarComanda", ReplyAction="http://tempuri.org/IServicioControlWeight/EliminarComandaResponse")]
         bool EliminarComanda(string codiComanda);
@@ -268,16 +268,16 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> EliminarComandaAsync(string codiComanda);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaComandes", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaComandesResponse")]
-        ControlWeight.WCF.Pedido[] LlistaComandes();
+        ControlWeight.WPF.ServiceReference1.Pedido[] LlistaComandes();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/LlistaComandes", ReplyAction="http://tempuri.org/IServicioControlWeight/LlistaComandesResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Pedido[]> LlistaComandesAsync();
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Pedido[]> LlistaComandesAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarComanda", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarComandaResponse")]
-        ControlWeight.WCF.Pedido[] ConsultarComanda(ControlWeight.WCF.Pedido comanda);
+        ControlWeight.WPF.ServiceReference1.Pedido[] ConsultarComanda(ControlWeight.WPF.ServiceReference1.Pedido comanda);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarComanda", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarComandaResponse")]
-        System.Threading.Tasks.Task<ControlWeight.WCF.Pedido[]> ConsultarComandaAsync(ControlWeight.WCF.Pedido comanda);
+        System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Pedido[]> ConsultarComandaAsync(ControlWeight.WPF.ServiceReference1.Pedido comanda);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/AfegirPerfil", ReplyAction="http://tempuri.org/IServicioControlWeight/AfegirPerfilResponse")]
         bool AfegirPerfil(ControlWeight.WCF.Perfil perfil);
@@ -316,19 +316,19 @@ namespace ControlWeight.BL.ServiceReference1 {
         System.Threading.Tasks.Task<bool> ActualitzarPerfilAsync(string codiPerfil, string sDescripcio);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMenusSegonsPerfil", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMenusSegonsPerfilResponse")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Proveedor))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Movimiento[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Movimiento))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.TipoCarga))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Transportista))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Proveedor))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Movimiento[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Movimiento))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.TipoCarga))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Transportista))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Unidad))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Matricula[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.LugarDescarga))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Pedido[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Pedido))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Proveedor[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.TipoCarga[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Transportista[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Matricula[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.LugarDescarga))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Pedido[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Pedido))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Proveedor[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.TipoCarga[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Transportista[]))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Unidad[]))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Perfil))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.RelPerfilsMenus[]))]
@@ -338,11 +338,11 @@ namespace ControlWeight.BL.ServiceReference1 {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Perfil[]))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(string[]))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(object[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Matricula))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.Matricula))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Articulo))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Fabrica))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.Articulo[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WCF.LugarDescarga[]))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ControlWeight.WPF.ServiceReference1.LugarDescarga[]))]
         object[] ConsultarMenusSegonsPerfil(string codiPerfil);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioControlWeight/ConsultarMenusSegonsPerfil", ReplyAction="http://tempuri.org/IServicioControlWeight/ConsultarMenusSegonsPerfilResponse")]

@@ -65,11 +65,11 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.ActualitzarArticleAsync(codArticle, sDescripcio, codLlocDescarrega, numID_TPC, claseApartLletra);
         }
         
-        public bool AfegirLlocDescarrega(ControlWeight.WCF.LugarDescarga llocDescarrega) {
+        public bool AfegirLlocDescarrega(ControlWeight.WPF.ServiceReference1.LugarDescarga llocDescarrega) {
             return base.Channel.AfegirLlocDescarrega(llocDescarrega);
         }
         
-        public System.Threading.Tasks.Task<bool> AfegirLlocDescarregaAsync(ControlWeight.WCF.LugarDescarga llocDescarrega) {
+        public System.Threading.Tasks.Task<bool> AfegirLlocDescarregaAsync(ControlWeight.WPF.ServiceReference1.LugarDescarga llocDescarrega) {
             return base.Channel.AfegirLlocDescarregaAsync(llocDescarrega);
         }
         
@@ -81,19 +81,19 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.EliminarLlocDescarregaAsync(codiDescarrega);
         }
         
-        public ControlWeight.WCF.LugarDescarga[] LlistaLlocsDescarrega() {
+        public ControlWeight.WPF.ServiceReference1.LugarDescarga[] LlistaLlocsDescarrega() {
             return base.Channel.LlistaLlocsDescarrega();
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.LugarDescarga[]> LlistaLlocsDescarregaAsync() {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.LugarDescarga[]> LlistaLlocsDescarregaAsync() {
             return base.Channel.LlistaLlocsDescarregaAsync();
         }
         
-        public ControlWeight.WCF.LugarDescarga[] ConsultarLlocDescarrega(string codiDescarrega) {
+        public ControlWeight.WPF.ServiceReference1.LugarDescarga[] ConsultarLlocDescarrega(string codiDescarrega) {
             return base.Channel.ConsultarLlocDescarrega(codiDescarrega);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.LugarDescarga[]> ConsultarLlocDescarregaAsync(string codiDescarrega) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.LugarDescarga[]> ConsultarLlocDescarregaAsync(string codiDescarrega) {
             return base.Channel.ConsultarLlocDescarregaAsync(codiDescarrega);
         }
         
@@ -105,11 +105,11 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.ActualitzarLlocDescarregaAsync(codiDescarrega, sDescripcio);
         }
         
-        public bool AfegirMatricula(ControlWeight.WCF.Matricula matricula) {
+        public bool AfegirMatricula(ControlWeight.WPF.ServiceReference1.Matricula matricula) {
             return base.Channel.AfegirMatricula(matricula);
         }
         
-        public System.Threading.Tasks.Task<bool> AfegirMatriculaAsync(ControlWeight.WCF.Matricula matricula) {
+        public System.Threading.Tasks.Task<bool> AfegirMatriculaAsync(ControlWeight.WPF.ServiceReference1.Matricula matricula) {
             return base.Channel.AfegirMatriculaAsync(matricula);
         }
         
@@ -137,19 +137,19 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.ConsultarMatriculaAsync(matricula);
         }
         
-        public bool ActualitzarMatricula(ControlWeight.WCF.Matricula matricula) {
+        public bool ActualitzarMatricula(ControlWeight.WPF.ServiceReference1.Matricula matricula) {
             return base.Channel.ActualitzarMatricula(matricula);
         }
         
-        public System.Threading.Tasks.Task<bool> ActualitzarMatriculaAsync(ControlWeight.WCF.Matricula matricula) {
+        public System.Threading.Tasks.Task<bool> ActualitzarMatriculaAsync(ControlWeight.WPF.ServiceReference1.Matricula matricula) {
             return base.Channel.ActualitzarMatriculaAsync(matricula);
         }
         
-        public bool AfegirProveidor(ControlWeight.WCF.Proveedor proveidor) {
+        public bool AfegirProveidor(ControlWeight.WPF.ServiceReference1.Proveedor proveidor) {
             return base.Channel.AfegirProveidor(proveidor);
         }
         
-        public System.Threading.Tasks.Task<bool> AfegirProveidorAsync(ControlWeight.WCF.Proveedor proveidor) {
+        public System.Threading.Tasks.Task<bool> AfegirProveidorAsync(ControlWeight.WPF.ServiceReference1.Proveedor proveidor) {
             return base.Channel.AfegirProveidorAsync(proveidor);
         }
         
@@ -161,19 +161,19 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.EliminarProveidorAsync(codiProveidor);
         }
         
-        public ControlWeight.WCF.Proveedor[] LlistaProveidors(string ordre) {
+        public ControlWeight.WPF.ServiceReference1.Proveedor[] LlistaProveidors(string ordre) {
             return base.Channel.LlistaProveidors(ordre);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Proveedor[]> LlistaProveidorsAsync(string ordre) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Proveedor[]> LlistaProveidorsAsync(string ordre) {
             return base.Channel.LlistaProveidorsAsync(ordre);
         }
         
-        public ControlWeight.WCF.Proveedor[] ConsultarProveidor(string codiProveidor) {
+        public ControlWeight.WPF.ServiceReference1.Proveedor[] ConsultarProveidor(string codiProveidor) {
             return base.Channel.ConsultarProveidor(codiProveidor);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Proveedor[]> ConsultarProveidorAsync(string codiProveidor) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Proveedor[]> ConsultarProveidorAsync(string codiProveidor) {
             return base.Channel.ConsultarProveidorAsync(codiProveidor);
         }
         
@@ -185,11 +185,11 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.ActualitzarProveidorAsync(codiProveidor, sDescripcio);
         }
         
-        public bool AfegirTransportista(ControlWeight.WCF.Transportista transportista) {
+        public bool AfegirTransportista(ControlWeight.WPF.ServiceReference1.Transportista transportista) {
             return base.Channel.AfegirTransportista(transportista);
         }
         
-        public System.Threading.Tasks.Task<bool> AfegirTransportistaAsync(ControlWeight.WCF.Transportista transportista) {
+        public System.Threading.Tasks.Task<bool> AfegirTransportistaAsync(ControlWeight.WPF.ServiceReference1.Transportista transportista) {
             return base.Channel.AfegirTransportistaAsync(transportista);
         }
         
@@ -201,19 +201,19 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.EliminarTransportistaAsync(codTransportista);
         }
         
-        public ControlWeight.WCF.Transportista[] LlistaTransportistes(string ordre) {
+        public ControlWeight.WPF.ServiceReference1.Transportista[] LlistaTransportistes(string ordre) {
             return base.Channel.LlistaTransportistes(ordre);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Transportista[]> LlistaTransportistesAsync(string ordre) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Transportista[]> LlistaTransportistesAsync(string ordre) {
             return base.Channel.LlistaTransportistesAsync(ordre);
         }
         
-        public ControlWeight.WCF.Transportista[] ConsultarTransportista(string codTransportista) {
+        public ControlWeight.WPF.ServiceReference1.Transportista[] ConsultarTransportista(string codTransportista) {
             return base.Channel.ConsultarTransportista(codTransportista);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Transportista[]> ConsultarTransportistaAsync(string codTransportista) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Transportista[]> ConsultarTransportistaAsync(string codTransportista) {
             return base.Channel.ConsultarTransportistaAsync(codTransportista);
         }
         
@@ -265,11 +265,11 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.ActualitzarUnitatMesuraAsync(codUnitat, sDescripcio);
         }
         
-        public bool AfegirMoviment(ControlWeight.WCF.Movimiento moviment) {
+        public bool AfegirMoviment(ControlWeight.WPF.ServiceReference1.Movimiento moviment) {
             return base.Channel.AfegirMoviment(moviment);
         }
         
-        public System.Threading.Tasks.Task<bool> AfegirMovimentAsync(ControlWeight.WCF.Movimiento moviment) {
+        public System.Threading.Tasks.Task<bool> AfegirMovimentAsync(ControlWeight.WPF.ServiceReference1.Movimiento moviment) {
             return base.Channel.AfegirMovimentAsync(moviment);
         }
         
@@ -281,35 +281,35 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.EliminarMovimentAsync(numEntradaAnual);
         }
         
-        public ControlWeight.WCF.Movimiento[] ConsultarMoviment(int numEntradaAnual, System.DateTime dDataEntrada) {
+        public ControlWeight.WPF.ServiceReference1.Movimiento[] ConsultarMoviment(int numEntradaAnual, System.DateTime dDataEntrada) {
             return base.Channel.ConsultarMoviment(numEntradaAnual, dDataEntrada);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Movimiento[]> ConsultarMovimentAsync(int numEntradaAnual, System.DateTime dDataEntrada) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Movimiento[]> ConsultarMovimentAsync(int numEntradaAnual, System.DateTime dDataEntrada) {
             return base.Channel.ConsultarMovimentAsync(numEntradaAnual, dDataEntrada);
         }
         
-        public ControlWeight.WCF.Movimiento[] ConsultarMovimentsDia(System.DateTime sDataEnt) {
+        public ControlWeight.WPF.ServiceReference1.Movimiento[] ConsultarMovimentsDia(System.DateTime sDataEnt) {
             return base.Channel.ConsultarMovimentsDia(sDataEnt);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Movimiento[]> ConsultarMovimentsDiaAsync(System.DateTime sDataEnt) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Movimiento[]> ConsultarMovimentsDiaAsync(System.DateTime sDataEnt) {
             return base.Channel.ConsultarMovimentsDiaAsync(sDataEnt);
         }
 
-        public ControlWeight.WCF.Movimiento[] ConsultarMovimentsDensimetre(System.DateTime sDataEnt) {
+        public ControlWeight.WPF.ServiceReference1.Movimiento[] ConsultarMovimentsDensimetre(System.DateTime sDataEnt) {
             return base.Channel.ConsultarMovimentsDensimetre(sDataEnt);
         }
 
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Movimiento[]> ConsultarMovimentsDensimetreAsync(System.DateTime sDataEnt) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Movimiento[]> ConsultarMovimentsDensimetreAsync(System.DateTime sDataEnt) {
             return base.Channel.ConsultarMovimentsDensimetreAsync(sDataEnt);
         }
 
-        public bool ActualitzarMoviment(int numEntradaAnual, ControlWeight.WCF.Movimiento moviment) {
+        public bool ActualitzarMoviment(int numEntradaAnual, ControlWeight.WPF.ServiceReference1.Movimiento moviment) {
             return base.Channel.ActualitzarMoviment(numEntradaAnual, moviment);
         }
         
-        public System.Threading.Tasks.Task<bool> ActualitzarMovimentAsync(int numEntradaAnual, ControlWeight.WCF.Movimiento moviment) {
+        public System.Threading.Tasks.Task<bool> ActualitzarMovimentAsync(int numEntradaAnual, ControlWeight.WPF.ServiceReference1.Movimiento moviment) {
             return base.Channel.ActualitzarMovimentAsync(numEntradaAnual, moviment);
         }
         
@@ -321,11 +321,11 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.NombreEntradaDiaAsync(movimDia);
         }
         
-        public bool AfegirTipusCarrega(ControlWeight.WCF.TipoCarga tipusCarrega) {
+        public bool AfegirTipusCarrega(ControlWeight.WPF.ServiceReference1.TipoCarga tipusCarrega) {
             return base.Channel.AfegirTipusCarrega(tipusCarrega);
         }
         
-        public System.Threading.Tasks.Task<bool> AfegirTipusCarregaAsync(ControlWeight.WCF.TipoCarga tipusCarrega) {
+        public System.Threading.Tasks.Task<bool> AfegirTipusCarregaAsync(ControlWeight.WPF.ServiceReference1.TipoCarga tipusCarrega) {
             return base.Channel.AfegirTipusCarregaAsync(tipusCarrega);
         }
         
@@ -337,19 +337,19 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.EliminarTipusCarregaAsync(codiTipus);
         }
         
-        public ControlWeight.WCF.TipoCarga[] LlistaTipusCarrega() {
+        public ControlWeight.WPF.ServiceReference1.TipoCarga[] LlistaTipusCarrega() {
             return base.Channel.LlistaTipusCarrega();
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.TipoCarga[]> LlistaTipusCarregaAsync() {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.TipoCarga[]> LlistaTipusCarregaAsync() {
             return base.Channel.LlistaTipusCarregaAsync();
         }
         
-        public ControlWeight.WCF.TipoCarga[] ConsultarTipusCarrega(string tipusCarrega) {
+        public ControlWeight.WPF.ServiceReference1.TipoCarga[] ConsultarTipusCarrega(string tipusCarrega) {
             return base.Channel.ConsultarTipusCarrega(tipusCarrega);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.TipoCarga[]> ConsultarTipusCarregaAsync(string tipusCarrega) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.TipoCarga[]> ConsultarTipusCarregaAsync(string tipusCarrega) {
             return base.Channel.ConsultarTipusCarregaAsync(tipusCarrega);
         }
         
@@ -361,11 +361,11 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.ActualitzarTipusCarregaAsync(codiTipusCarrega, sDescripcio);
         }
         
-        public bool AfegirComanda(ControlWeight.WCF.Pedido comanda) {
+        public bool AfegirComanda(ControlWeight.WPF.ServiceReference1.Pedido comanda) {
             return base.Channel.AfegirComanda(comanda);
         }
         
-        public System.Threading.Tasks.Task<bool> AfegirComandaAsync(ControlWeight.WCF.Pedido comanda) {
+        public System.Threading.Tasks.Task<bool> AfegirComandaAsync(ControlWeight.WPF.ServiceReference1.Pedido comanda) {
             return base.Channel.AfegirComandaAsync(comanda);
         }
         
@@ -377,19 +377,19 @@ namespace ControlWeight.BL.ServiceReference1 {
             return base.Channel.EliminarComandaAsync(codiComanda);
         }
         
-        public ControlWeight.WCF.Pedido[] LlistaComandes() {
+        public ControlWeight.WPF.ServiceReference1.Pedido[] LlistaComandes() {
             return base.Channel.LlistaComandes();
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Pedido[]> LlistaComandesAsync() {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Pedido[]> LlistaComandesAsync() {
             return base.Channel.LlistaComandesAsync();
         }
         
-        public ControlWeight.WCF.Pedido[] ConsultarComanda(ControlWeight.WCF.Pedido comanda) {
+        public ControlWeight.WPF.ServiceReference1.Pedido[] ConsultarComanda(ControlWeight.WPF.ServiceReference1.Pedido comanda) {
             return base.Channel.ConsultarComanda(comanda);
         }
         
-        public System.Threading.Tasks.Task<ControlWeight.WCF.Pedido[]> ConsultarComandaAsync(ControlWeight.WCF.Pedido comanda) {
+        public System.Threading.Tasks.Task<ControlWeight.WPF.ServiceReference1.Pedido[]> ConsultarComandaAsync(ControlWeight.WPF.ServiceReference1.Pedido comanda) {
             return base.Channel.ConsultarComandaAsync(comanda);
         }
         
