@@ -24,15 +24,38 @@ namespace Stubs
         {
             var appointment = new Appointment { Id = ++lastId, Day = request.arg0, SlotId = request.arg1.id, ClientId = request.arg2.id };
             Appointments.Add(appointment);
-            return new ajouterRvResponse(new rv { id = appointment.Id });
+            return new ajouterRvResponse(Rv(appointment));
         }
 
         public getRvMedecinJourResponse getRvMedecinJour(getRvMedecinJourRequest request)
         {
             var slots = Slots.TryGetValue(request.arg0.id, out var found) ? found : new List<long>();
             return new getRvMedecinJourResponse(Appointments.Where(a => a.Day == request.arg1 && slots.Contains(a.SlotId))
-                .Select(a => new rv { id = a.Id }).ToArray());
+                .Select(Rv).ToArray());
         }
+
+        public getAllMedecinsResponse getAllMedecins(getAllMedecinsRequest request) =>
+            new getAllMedecinsResponse(Slots.Keys.Select(id => new medecins { id = id }).ToArray());
+
+        public getAllCreneauxResponse getAllCreneaux(getAllCreneauxRequest request) =>
+            new getAllCreneauxResponse((Slots.TryGetValue(request.arg0.id, out var slots) ? slots : new List<long>()).Select(Slot).ToArray());
+
+        public getClientByIdResponse getClientById(getClientByIdRequest request) =>
+            new getClientByIdResponse(Clients.Contains(request.arg0) ? new clients { id = request.arg0 } : null);
+
+        public getMedecinByIdResponse getMedecinById(getMedecinByIdRequest request) =>
+            new getMedecinByIdResponse(Slots.ContainsKey(request.arg0) ? new medecins { id = request.arg0 } : null);
+
+        public getRvByIdResponse getRvById(getRvByIdRequest request) =>
+            new getRvByIdResponse(Appointments.Where(a => a.Id == request.arg0).Select(Rv).FirstOrDefault());
+
+        public getCreneauByIdResponse getCreneauById(getCreneauByIdRequest request) => new getCreneauByIdResponse(Slot(request.arg0));
+
+        /// <summary>The slot with its doctor; null for a slot that no doctor has.</summary>
+        creneaux Slot(long id) =>
+            Slots.Where(s => s.Value.Contains(id)).Select(s => new creneaux { id = id, medecin = new medecins { id = s.Key } }).FirstOrDefault();
+
+        rv Rv(Appointment a) => new rv { id = a.Id, jour = a.Day, creneau = Slot(a.SlotId), client = new clients { id = a.ClientId } };
 
         public supprimerRvResponse supprimerRv(supprimerRvRequest request)
         {

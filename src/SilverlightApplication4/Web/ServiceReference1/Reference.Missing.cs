@@ -72,6 +72,8 @@ namespace SilverlightApplication4.Web.ServiceReference1 {
         
         private long idField;
         
+        private SilverlightApplication4.Web.ServiceReference1.medecins medecinField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         public long id {
@@ -81,6 +83,18 @@ namespace SilverlightApplication4.Web.ServiceReference1 {
             set {
                 this.idField = value;
                 this.RaisePropertyChanged("id");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public SilverlightApplication4.Web.ServiceReference1.medecins medecin {
+            get {
+                return this.medecinField;
+            }
+            set {
+                this.medecinField = value;
+                this.RaisePropertyChanged("medecin");
             }
         }
         
@@ -103,6 +117,12 @@ namespace SilverlightApplication4.Web.ServiceReference1 {
         
         private long idField;
         
+        private string jourField;
+        
+        private SilverlightApplication4.Web.ServiceReference1.creneaux creneauField;
+        
+        private SilverlightApplication4.Web.ServiceReference1.clients clientField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         public long id {
@@ -112,6 +132,42 @@ namespace SilverlightApplication4.Web.ServiceReference1 {
             set {
                 this.idField = value;
                 this.RaisePropertyChanged("id");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string jour {
+            get {
+                return this.jourField;
+            }
+            set {
+                this.jourField = value;
+                this.RaisePropertyChanged("jour");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public SilverlightApplication4.Web.ServiceReference1.creneaux creneau {
+            get {
+                return this.creneauField;
+            }
+            set {
+                this.creneauField = value;
+                this.RaisePropertyChanged("creneau");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public SilverlightApplication4.Web.ServiceReference1.clients client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+                this.RaisePropertyChanged("client");
             }
         }
         
