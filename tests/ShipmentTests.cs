@@ -21,10 +21,16 @@ namespace Tests
                 Assert.Equal("REF-42", reference);
                 Assert.False(string.IsNullOrEmpty(trackingNumber));
 
+                foreach (var code in new[] { "PU", "DL" })
+                    Assert.Equal(AcknowledgeType.Success, client.CreateTrackingEvent(CreateTrackingEventActionType.InsertEventByShipment, "tag", "ACC-1",
+                        new System.DateTime(2020, 5, 1), trackingNumber, null, "Shanghai", null, null, "pw", "CST", code, "user", out _, out _, out _));
+
                 string foundReference = null;
                 Assert.Equal(AcknowledgeType.Success, client.GetTracking(null, "tag", "ACC-1", trackingNumber, "pw", ref foundReference, "user",
-                    out _, out _, out _, out _, out _, out var tracked));
+                    out var lastEvent, out _, out _, out _, out var events, out var tracked));
                 Assert.Equal(("REF-42", trackingNumber), (foundReference, tracked));
+                Assert.Equal(2, events.Length);
+                Assert.Equal(("DL", "Shanghai", "CST"), (lastEvent.TrackingEventCode, lastEvent.Location, lastEvent.TimeZoneCode));
 
                 var length = client.GetShipmentLabel("tag", "ACC-1", trackingNumber, null, "pw", null, "user", out var labelFor, out var stream);
                 var label = new StreamReader(stream).ReadToEnd();

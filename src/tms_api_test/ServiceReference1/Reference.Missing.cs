@@ -271,6 +271,18 @@ namespace tms_api_test.ServiceReference1 {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> EventDateTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LocationField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TimeZoneCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TrackingEventCodeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -278,6 +290,58 @@ namespace tms_api_test.ServiceReference1 {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> EventDateTime {
+            get {
+                return this.EventDateTimeField;
+            }
+            set {
+                if ((this.EventDateTimeField.Equals(value) != true)) {
+                    this.EventDateTimeField = value;
+                    this.RaisePropertyChanged("EventDateTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Location {
+            get {
+                return this.LocationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LocationField, value) != true)) {
+                    this.LocationField = value;
+                    this.RaisePropertyChanged("Location");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TimeZoneCode {
+            get {
+                return this.TimeZoneCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TimeZoneCodeField, value) != true)) {
+                    this.TimeZoneCodeField = value;
+                    this.RaisePropertyChanged("TimeZoneCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TrackingEventCode {
+            get {
+                return this.TrackingEventCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TrackingEventCodeField, value) != true)) {
+                    this.TrackingEventCodeField = value;
+                    this.RaisePropertyChanged("TrackingEventCode");
+                }
             }
         }
         
