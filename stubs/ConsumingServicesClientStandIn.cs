@@ -13,7 +13,8 @@ namespace Stubs
     public class ConsumingServicesClientStandIn
     {
         public class DeveloperRecord { public long FbUserId; public string Token; }
-        public class ApplicationRecord { public Guid AppId; public long FbUserId; public string Name; public int LengthOfTrial; }
+        public class ApplicationRecord { public Guid AppId; public long FbUserId; public Guid ProductId; public string Name; public string Version; public int LengthOfTrial;
+            public string Status; public string Description; public byte[] Image; }
         public class TrialRecord { public Guid AppId; public string UserId; public string Platform; public DateTime Started; }
 
         /// <summary>Sign-in codes and the developer (fbUserId) each stands for.</summary>
@@ -28,21 +29,26 @@ namespace Stubs
             var developer = Developers.FirstOrDefault(d => d.FbUserId == fbUserId);
             if (developer == null) Developers.Add(developer = new DeveloperRecord { FbUserId = fbUserId });
             developer.Token = Guid.NewGuid().ToString("N");
-            return new Developer();
+            return new Developer { FbUserId = fbUserId, Token = developer.Token };
         }
 
-        public Developer GetDeveloper(long fbUserId) => Developers.Any(d => d.FbUserId == fbUserId) ? new Developer() : null;
+        public Developer GetDeveloper(long fbUserId) => Developers.Any(d => d.FbUserId == fbUserId) ? new Developer { FbUserId = fbUserId } : null;
 
         public Application AddApplication(long fbUserId, string token, Guid productId, string name, string version, int lengthOfTrial, string status, string description, byte[] image)
         {
             if (!Developers.Any(d => d.FbUserId == fbUserId && d.Token == token))
                 throw new FaultException("No developer " + fbUserId + " signed in with this token.");
-            Applications.Add(new ApplicationRecord { AppId = Guid.NewGuid(), FbUserId = fbUserId, Name = name, LengthOfTrial = lengthOfTrial });
-            return new Application();
+            var app = new ApplicationRecord { AppId = Guid.NewGuid(), FbUserId = fbUserId, ProductId = productId, Name = name, Version = version,
+                LengthOfTrial = lengthOfTrial, Status = status, Description = description, Image = image };
+            Applications.Add(app);
+            return ToApplication(app);
         }
 
         public ObservableCollection<Application> GetApplicationsForDeveloper(long fbUserId) =>
-            new ObservableCollection<Application>(Applications.Where(a => a.FbUserId == fbUserId).Select(a => new Application()));
+            new ObservableCollection<Application>(Applications.Where(a => a.FbUserId == fbUserId).Select(ToApplication));
+
+        static Application ToApplication(ApplicationRecord a) => new Application { AppId = a.AppId, ProductId = a.ProductId, Name = a.Name,
+            Version = a.Version, LengthOfTrial = a.LengthOfTrial, Status = a.Status, Description = a.Description, Image = a.Image };
 
         public Trial BeginTrial(Guid appId, string userId, string platform, string culture)
         {

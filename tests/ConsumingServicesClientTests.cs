@@ -17,13 +17,14 @@ namespace Tests
             {
                 var client = new FLAppsClient(host.Binding, host.Address);
                 client.Open();
-                Assert.NotNull(CompletedEvent.Wait<GetTokenCompletedEventArgs>(h => client.GetTokenCompleted += h, () => client.GetTokenAsync("code-42")).Result);
+                var token = CompletedEvent.Wait<GetTokenCompletedEventArgs>(h => client.GetTokenCompleted += h, () => client.GetTokenAsync("code-42")).Result.Token;
                 Assert.NotNull(CompletedEvent.Wait<GetDeveloperCompletedEventArgs>(h => client.GetDeveloperCompleted += h, () => client.GetDeveloperAsync(42)).Result);
 
-                var token = standIn.Developers[0].Token;
-                Assert.NotNull(CompletedEvent.Wait<AddApplicationCompletedEventArgs>(h => client.AddApplicationCompleted += h,
-                    () => client.AddApplicationAsync(42, token, Guid.NewGuid(), "Notes", "1.0", 7, "Live", "A note pad", null)).Result);
-                Assert.Equal("Notes", standIn.Applications[0].Name);
+                var app = CompletedEvent.Wait<AddApplicationCompletedEventArgs>(h => client.AddApplicationCompleted += h,
+                    () => client.AddApplicationAsync(42, token, Guid.NewGuid(), "Notes", "1.0", 7, "Live", "A note pad", null)).Result;
+                Assert.Equal("Notes", app.Name);
+                Assert.NotNull(CompletedEvent.Wait<BeginTrialCompletedEventArgs>(h => client.BeginTrialCompleted += h,
+                    () => client.BeginTrialAsync(app.AppId, "ana", "WP7", "en-US")).Result);
 
                 Assert.Single(CompletedEvent.Wait<GetApplicationsForDeveloperCompletedEventArgs>(h => client.GetApplicationsForDeveloperCompleted += h,
                     () => client.GetApplicationsForDeveloperAsync(42)).Result);

@@ -112,6 +112,141 @@ namespace ConsumingServicesClient.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Name="Developer", Namespace="http://schemas.datacontract.org/2004/07/FLApps")]
     public partial class Developer : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string BioField;
+        
+        private string EmailField;
+        
+        private long FbUserIdField;
+        
+        private byte[] ImageField;
+        
+        private string LocationField;
+        
+        private string NameField;
+        
+        private string TokenField;
+        
+        private string TwitterField;
+        
+        private string WebSiteField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Bio {
+            get {
+                return this.BioField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BioField, value) != true)) {
+                    this.BioField = value;
+                    this.RaisePropertyChanged("Bio");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email {
+            get {
+                return this.EmailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EmailField, value) != true)) {
+                    this.EmailField = value;
+                    this.RaisePropertyChanged("Email");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long FbUserId {
+            get {
+                return this.FbUserIdField;
+            }
+            set {
+                if ((this.FbUserIdField.Equals(value) != true)) {
+                    this.FbUserIdField = value;
+                    this.RaisePropertyChanged("FbUserId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Image {
+            get {
+                return this.ImageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ImageField, value) != true)) {
+                    this.ImageField = value;
+                    this.RaisePropertyChanged("Image");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Location {
+            get {
+                return this.LocationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LocationField, value) != true)) {
+                    this.LocationField = value;
+                    this.RaisePropertyChanged("Location");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Token {
+            get {
+                return this.TokenField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TokenField, value) != true)) {
+                    this.TokenField = value;
+                    this.RaisePropertyChanged("Token");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Twitter {
+            get {
+                return this.TwitterField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TwitterField, value) != true)) {
+                    this.TwitterField = value;
+                    this.RaisePropertyChanged("Twitter");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string WebSite {
+            get {
+                return this.WebSiteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.WebSiteField, value) != true)) {
+                    this.WebSiteField = value;
+                    this.RaisePropertyChanged("WebSite");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -126,6 +261,126 @@ namespace ConsumingServicesClient.ServiceReference1 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Application", Namespace="http://schemas.datacontract.org/2004/07/FLApps")]
     public partial class Application : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Guid AppIdField;
+        
+        private string DescriptionField;
+        
+        private byte[] ImageField;
+        
+        private int LengthOfTrialField;
+        
+        private string NameField;
+        
+        private System.Guid ProductIdField;
+        
+        private string StatusField;
+        
+        private string VersionField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid AppId {
+            get {
+                return this.AppIdField;
+            }
+            set {
+                if ((this.AppIdField.Equals(value) != true)) {
+                    this.AppIdField = value;
+                    this.RaisePropertyChanged("AppId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Image {
+            get {
+                return this.ImageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ImageField, value) != true)) {
+                    this.ImageField = value;
+                    this.RaisePropertyChanged("Image");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int LengthOfTrial {
+            get {
+                return this.LengthOfTrialField;
+            }
+            set {
+                if ((this.LengthOfTrialField.Equals(value) != true)) {
+                    this.LengthOfTrialField = value;
+                    this.RaisePropertyChanged("LengthOfTrial");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid ProductId {
+            get {
+                return this.ProductIdField;
+            }
+            set {
+                if ((this.ProductIdField.Equals(value) != true)) {
+                    this.ProductIdField = value;
+                    this.RaisePropertyChanged("ProductId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Version {
+            get {
+                return this.VersionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VersionField, value) != true)) {
+                    this.VersionField = value;
+                    this.RaisePropertyChanged("Version");
+                }
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
