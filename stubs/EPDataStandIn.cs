@@ -15,6 +15,9 @@ namespace Stubs
         /// <summary>Employee records (field name → value) by database code.</summary>
         public Dictionary<string, List<Dictionary<string, string>>> Databases { get; } = new Dictionary<string, List<Dictionary<string, string>>>();
 
+        /// <summary>A greeting that tells how many databases the service holds.</summary>
+        public string Hello() => "Hello, " + Databases.Count + " databases";
+
         public ForSingleDatabase1 GetEmployeeMasterData(ForSingleDatabase request) =>
             new ForSingleDatabase1(Query(DefaultDatabase, request.cmpcode, request.fieldlist, request.filter));
 

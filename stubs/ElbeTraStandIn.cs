@@ -1,5 +1,5 @@
 // Stand-in for the sales data service (ElbeTra.ServiceReference1.AWService): not the real service;
-// its customers and employees are lists kept in memory.
+// its customers, employees and sales people's data are lists kept in memory.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using ElbeTra.ServiceReference1;
@@ -10,9 +10,12 @@ namespace Stubs
     {
         public List<Customer> Customers { get; } = new List<Customer>();
         public List<Employee> Employees { get; } = new List<Employee>();
+        public List<vSalesPersonSalesByFiscalYear> SalesPersonData { get; } = new List<vSalesPersonSalesByFiscalYear>();
 
         public ObservableCollection<Customer> GetCustomers() => new ObservableCollection<Customer>(Customers);
 
         public ObservableCollection<Employee> GetEmployees() => new ObservableCollection<Employee>(Employees);
+
+        public ObservableCollection<vSalesPersonSalesByFiscalYear> GetSalesPersonData() => new ObservableCollection<vSalesPersonSalesByFiscalYear>(SalesPersonData);
     }
 }

@@ -30,5 +30,12 @@ namespace Stubs
             subscriber.EventNotification(new EventNotification(new Event()));
             return new SubscribeResponse(new Subscription());
         }
+
+        /// <summary>The calling subscriber (the subscriber of the caller's session) leaves the subscribers.</summary>
+        public UDIServiceResponse Unsubscribe(UnsubscribeRequest request)
+        {
+            Subscribers.RemoveAll(s => ((IContextChannel)s).SessionId == OperationContext.Current.SessionId);
+            return new UDIServiceResponse(new UDIDefaultResponse());
+        }
     }
 }

@@ -15,6 +15,7 @@ namespace Stubs
         /// <summary>The amount in words, e.g. 1234.56 → "одна тысяча двести тридцать четыре рубля 56 копеек".</summary>
         public string PropisRUB(decimal summa)
         {
+            summa = decimal.Round(summa, 2);
             var rubles = (long)decimal.Truncate(summa);
             var kopecks = (int)decimal.Round((summa - rubles) * 100);
             var words = new List<string>();
@@ -74,7 +75,7 @@ namespace Stubs
             if (s.EndsWith("а"))
             {
                 var stem = s.Substring(0, s.Length - 1);
-                return stem.EndsWith("йк") ? stem.Substring(0, stem.Length - 2) + "ек" : stem;
+                return System.Text.RegularExpressions.Regex.Replace(stem, "йк$|(?<=[жшч])к$", "ек");
             }
             return s.EndsWith("ь") ? s.Substring(0, s.Length - 1) + "ей" : s + "ов";
         }

@@ -19,6 +19,12 @@ namespace Stubs
             return Page(state);
         }
 
+        public GridModel Update(GridState state, Movements value)
+        {
+            Rows[Rows.FindIndex(m => m.REFERENCE == value.REFERENCE)] = value;
+            return Page(state);
+        }
+
         public GridModel Delete(GridState state, Movements value)
         {
             Rows.RemoveAll(m => m.REFERENCE == value.REFERENCE);

@@ -1,6 +1,6 @@
 // Stand-in for the Northwind customers service as the SilverlightApplication1 client knows it
 // (SilverlightApplication1.ServiceReference1.NorthwindServiceSoap): not the real service; customers kept in memory.
-// It pages and sorts; the filter and group expressions are not applied.
+// It filters ("Field = 'value'"), sorts and pages; the group expression is not applied.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -16,11 +16,16 @@ namespace Stubs
         static object Field(Customer customer, string name) =>
             (typeof(Customer).GetProperty(name) ?? throw new ArgumentException("No field " + name + ".")).GetValue(customer);
 
-        /// <summary>Sorts by "Field" or "Field DESC" (when given), then skips startRowIndex rows and takes maximumRows.</summary>
+        /// <summary>Keeps the rows where Field = 'value' and sorts by "Field" or "Field DESC" (when given), then skips startRowIndex rows and takes maximumRows.</summary>
         public GetCustomersResponse GetCustomers(GetCustomersRequest request)
         {
             var query = request.Body;
             IEnumerable<Customer> rows = Customers;
+            if (!string.IsNullOrEmpty(query.filterExpression))
+            {
+                var filter = query.filterExpression.Split(new[] { '=' }, 2);
+                rows = rows.Where(c => Field(c, filter[0].Trim())?.ToString() == filter[1].Trim().Trim('\''));
+            }
             if (!string.IsNullOrEmpty(query.sortExpression))
             {
                 var parts = query.sortExpression.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);

@@ -36,6 +36,10 @@ namespace Stubs
 
         public List<t_store_goods> Goods { get; } = new List<t_store_goods>();
         public List<t_store_order> Orders { get; } = new List<t_store_order>();
+        public int WorkDone { get; private set; }
+
+        /// <summary>Counts the calls: the operation takes nothing and answers nothing.</summary>
+        public void DoWork() => WorkDone++;
 
         /// <summary>Stores the order and answers its new id.</summary>
         public string SendOrder(string orderJson)

@@ -12,7 +12,15 @@ namespace Stubs
         public Dictionary<string, int> Uploads { get; } = new Dictionary<string, int>();
 
         /// <summary>Each DataK member of a fixed-size result carries its own number K.</summary>
+        public ReturnFormat1 Return1() => Fill(new ReturnFormat1());
+
         public ReturnFormat5 Return5() => Fill(new ReturnFormat5());
+
+        public ReturnFormat10 Return10() => Fill(new ReturnFormat10());
+
+        public ReturnFormat20 Return20() => Fill(new ReturnFormat20());
+
+        public ReturnFormat40 Return40() => Fill(new ReturnFormat40());
 
         public ReturnBinary ReturnBinaryData(int bytes) =>
             new ReturnBinary { BinaryData = Enumerable.Range(0, bytes).Select(i => (byte)i).ToArray() };

@@ -31,6 +31,8 @@ namespace Tests
                 Assert.NotNull(client.Subscribe(new SubscriptionParam()));
                 Assert.True(listener.Received.Wait(TimeSpan.FromSeconds(10)));
                 Assert.Single(standIn.Subscribers);
+                Assert.NotNull(client.Unsubscribe(new UnsubscriptionParam()));
+                Assert.Empty(standIn.Subscribers);
                 client.Abort();
             }
         }

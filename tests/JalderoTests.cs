@@ -27,6 +27,8 @@ namespace Tests
                 Assert.Equal(new[] { "A-1" }, client.getOrderList().Select(o => o.order_nok__BackingField));
                 Assert.Null(client.getOrderById(System.Guid.NewGuid()));
                 Assert.Equal("Tea", client.getGoodsList().Single().namek__BackingField);
+                client.DoWork();
+                Assert.Equal(1, standIn.WorkDone);
                 client.Close();
             }
         }

@@ -20,8 +20,8 @@ namespace Tests
                 var client = new NorthwindServiceSoapClient(host.Binding, host.Address);
                 client.Open();
                 var page = CompletedEvent.Wait<GetCustomersCompletedEventArgs>(h => client.GetCustomersCompleted += h,
-                    () => client.GetCustomersAsync(1, 2, "CompanyName DESC", null, null)).Result;
-                Assert.Equal(new[] { "CHOPS", "BONAP" }, page.Data.Select(c => c.CustomerID));
+                    () => client.GetCustomersAsync(1, 2, "CompanyName DESC", "Country = 'Germany'", null)).Result;
+                Assert.Equal(new[] { "ALFKI" }, page.Data.Select(c => c.CustomerID));
 
                 var countries = CompletedEvent.Wait<GetDistinctValuesCompletedEventArgs>(h => client.GetDistinctValuesCompleted += h,
                     () => client.GetDistinctValuesAsync("Country")).Result;

@@ -27,6 +27,9 @@ namespace Tests
                 var afterDelete = client.Delete(firstPage, new Movements { REFERENCE = "M1" });
                 Assert.Equal(2, afterDelete.Total);
                 Assert.Equal(new[] { "M2", "M3" }, afterDelete.Data.Cast<Movements>().Select(m => m.REFERENCE));
+
+                var afterUpdate = client.Update(new GridState { Page = 2, Size = 1 }, new Movements { REFERENCE = "M3", TITLE = "Moved" });
+                Assert.Equal(new[] { "Moved" }, afterUpdate.Data.Cast<Movements>().Select(m => m.TITLE));
                 client.Close();
             }
         }

@@ -16,6 +16,10 @@ namespace Tests
                 var client = new WCFTestClient(host.Binding, host.Address);
                 var five = client.Return5();
                 Assert.Equal(new[] { "1", "2", "3", "4", "5" }, new[] { five.Data1, five.Data2, five.Data3, five.Data4, five.Data5 });
+                Assert.Equal("1", client.Return1().Data1);
+                Assert.Equal("10", client.Return10().Data10);
+                Assert.Equal("20", client.Return20().Data20);
+                Assert.Equal("40", client.Return40().Data40);
                 Assert.Equal(300, client.ReturnBinaryData(300).BinaryData.Length);
                 client.Close();
             }

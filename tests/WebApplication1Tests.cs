@@ -34,6 +34,7 @@ namespace Tests
                 Assert.Equal("Ana", single.Rows[0]["Name"]);
                 var multiple = Read(client.GetEmployeeMasterData1("C1", "user", "secret", "Name", "", "key", "DB2"));
                 Assert.Equal("Di", multiple.Rows[0]["Name"]);
+                Assert.Equal("Hello, 2 databases", client.Hello());
                 client.Close();
             }
         }
