@@ -21,6 +21,66 @@ namespace WP7.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Name="Position", Namespace="")]
     public partial class Position : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int VNumberField;
+        
+        private float lanField;
+        
+        private float lonField;
+        
+        private string useridField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int VNumber {
+            get {
+                return this.VNumberField;
+            }
+            set {
+                if ((this.VNumberField.Equals(value) != true)) {
+                    this.VNumberField = value;
+                    this.RaisePropertyChanged("VNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public float lan {
+            get {
+                return this.lanField;
+            }
+            set {
+                if ((this.lanField.Equals(value) != true)) {
+                    this.lanField = value;
+                    this.RaisePropertyChanged("lan");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public float lon {
+            get {
+                return this.lonField;
+            }
+            set {
+                if ((this.lonField.Equals(value) != true)) {
+                    this.lonField = value;
+                    this.RaisePropertyChanged("lon");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string userid {
+            get {
+                return this.useridField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.useridField, value) != true)) {
+                    this.useridField = value;
+                    this.RaisePropertyChanged("userid");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
