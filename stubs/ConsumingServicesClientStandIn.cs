@@ -32,7 +32,8 @@ namespace Stubs
             return new Developer { FbUserId = fbUserId, Token = developer.Token };
         }
 
-        public Developer GetDeveloper(long fbUserId) => Developers.Any(d => d.FbUserId == fbUserId) ? new Developer { FbUserId = fbUserId } : null;
+        public Developer GetDeveloper(long fbUserId) =>
+            Developers.Where(d => d.FbUserId == fbUserId).Select(d => new Developer { FbUserId = d.FbUserId, Token = d.Token }).FirstOrDefault();
 
         public Application AddApplication(long fbUserId, string token, Guid productId, string name, string version, int lengthOfTrial, string status, string description, byte[] image)
         {

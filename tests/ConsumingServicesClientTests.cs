@@ -18,7 +18,7 @@ namespace Tests
                 var client = new FLAppsClient(host.Binding, host.Address);
                 client.Open();
                 var token = CompletedEvent.Wait<GetTokenCompletedEventArgs>(h => client.GetTokenCompleted += h, () => client.GetTokenAsync("code-42")).Result.Token;
-                Assert.NotNull(CompletedEvent.Wait<GetDeveloperCompletedEventArgs>(h => client.GetDeveloperCompleted += h, () => client.GetDeveloperAsync(42)).Result);
+                Assert.Equal(token, CompletedEvent.Wait<GetDeveloperCompletedEventArgs>(h => client.GetDeveloperCompleted += h, () => client.GetDeveloperAsync(42)).Result.Token);
 
                 var app = CompletedEvent.Wait<AddApplicationCompletedEventArgs>(h => client.AddApplicationCompleted += h,
                     () => client.AddApplicationAsync(42, token, Guid.NewGuid(), "Notes", "1.0", 7, "Live", "A note pad", null)).Result;
